@@ -1,0 +1,65 @@
+using System.Threading.Tasks;
+using CyleVio.Interfaces;
+using CyleVio.Interfaces.Services;
+using CyleVio.Services;
+using Microsoft.AspNetCore.Components;
+using MudBlazor;
+
+namespace CyleVio.Components;
+
+/// <summary>
+/// Base for rooms: registers with the render service for refreshes and finishes the map transition
+/// once initialized.
+/// </summary>
+public abstract class RoomBase : ComponentBase, IRefreshable, IDisposable
+{
+    [Inject]
+    public IDialogService DialogService { get; set; } = default!;
+
+    [Inject]
+    public IMapService MapService { get; set; } = default!;
+
+    [Inject]
+    public IRenderService RenderService { get; set; } = default!;
+    
+    public async Task DeferredRefreshAsync()
+    {
+        await Task.Yield();
+
+        await InvokeAsync(StateHasChanged);
+    }
+
+    public virtual void Dispose()
+    {
+        RenderService.DeregisterRefreshable(this);
+    }
+
+    public virtual void Refresh()
+    {
+        StateHasChanged();
+    }
+
+    protected override async Task OnInitializedAsync()
+    {
+        await base.OnInitializedAsync();
+
+        // Registration comes before the awaits, so refreshes during the transition already reach
+        // this room; Dispose removes it.
+        RenderService.RegisterRefreshable(this);
+
+        await GameplayService.DelayStatic();
+
+        // The transition ends only after the static delay has elapsed.
+        await MapService.EndRoomTransition();
+    }
+
+    protected virtual bool IsComplete()
+    {
+        return true;
+    }
+
+    protected virtual async Task ReturnToMap()
+    {
+        await MapService.ReturnToMap();
+    }
+}

@@ -1,0 +1,25 @@
+using CyleVio.Services;
+
+using Player = CyleVio.Services.Player;
+using TurnState = CyleVio.Services.TurnState;
+using Random = CyleVio.Services.Random;
+using static CyleVio.Data.Cards.CardHelpers;
+
+namespace CyleVio.Data.Cards.Gravetender;
+
+[MessagePack.MessagePackObject(keyAsPropertyName: true)]
+public class BurialRitesData : SkillCardData
+{
+    /// <summary>
+    /// The +3 retained bonus is described but not set as data here. Only the base 6 Block is
+    /// configured.
+    /// </summary>
+    public BurialRitesData()
+    {
+        BaseBlock = 6;
+        Color = Color.Error;
+        Description = "Gain 6 Block. If retained, this card gains +3 Block.";
+        Name = "Burial Rites";
+        Character = CharacterClass.Gravetender;
+    }
+}

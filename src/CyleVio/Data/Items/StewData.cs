@@ -1,0 +1,11 @@
+using MessagePack;
+
+namespace CyleVio.Data.Items;
+
+/// <summary>
+/// Consumable which restores ATP if damage was dealt in previous round
+/// </summary>
+[MessagePackObject(true)]
+public class StewData : ItemData
+{
+}

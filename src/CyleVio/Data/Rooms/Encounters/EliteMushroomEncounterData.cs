@@ -1,0 +1,24 @@
+using CyleVio.Data.Entities.Enemies;
+using MessagePack;
+
+namespace CyleVio.Data.Rooms.Encounters;
+
+/// <summary>
+/// ignoreOnError lets a saved run still load when a member of this room fails to deserialize.
+/// </summary>
+[MessagePackObject(ignoreOnError: true)]
+public class EliteMushroomEncounterData : EliteChallengeEncounterData
+{
+    public EliteMushroomEncounterData()
+    {
+        // Rated Hard as an elite version of the Normal mushroom room, with the same three enemies.
+        EncounterDifficulty = EncounterDifficulty.Hard;
+
+        Enemies =
+        [
+            new MushroomLargeData(),
+            new MushroomMagicalData(),
+            new MushroomSmallData(),
+        ];
+    }
+}

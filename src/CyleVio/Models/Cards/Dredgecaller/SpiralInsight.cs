@@ -1,0 +1,48 @@
+using CyleVio.Attributes;
+using CyleVio.Data.Cards.Dredgecaller;
+using CyleVio.Interfaces;
+using CyleVio.Interfaces.Services;
+using CyleVio.Models.Behaviors;
+using System.Threading.Tasks;
+
+namespace CyleVio.Models.Cards.Dredgecaller
+{
+    /// <summary>
+    /// Draws BaseDrawAmount cards and then pays health.
+    /// </summary>
+    [FactoryType(typeof(SpiralInsightData))]
+    public class SpiralInsight : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
+    {
+        public SpiralInsight(SpiralInsightData data)
+            : base(data)
+        {
+        }
+
+        public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+        {
+            ResolvePlayerEffects(player, random, encounter);
+            return Task.FromResult(true);
+        }
+
+        public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
+        {
+            for (int i = 0; i < BaseDrawAmount; i++)
+            {
+                // The draws are not awaited because this method is synchronous, so they start
+                // before the health cost is paid.
+                player.DrawAnimatedAsync(encounter);
+            }
+
+            if (player is Entities.Player playerEntity)
+            {
+                // The concrete Player spends health through SpendHealth. Other players simply have
+                // health subtracted.
+                playerEntity.SpendHealth(BaseHealthCost, true);
+            }
+            else
+            {
+                player.Health -= BaseHealthCost;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using CyleVio.Attributes;
+using CyleVio.Data;
+using CyleVio.Data.Cards.Oathbound;
+using CyleVio.Helpers;
+using CyleVio.Interfaces;
+using CyleVio.Interfaces.Services;
+using CyleVio.Models.Actions;
+using CyleVio.Models.Actions.Routines;
+using CyleVio.Models.Behaviors;
+using CyleVio.Models.Effects.Conditional;
+using System.Threading.Tasks;
+
+namespace CyleVio.Models.Cards.Oathbound
+{
+    /// <summary>
+    /// Spell card that draws BaseDrawAmount cards and does nothing else.
+    /// </summary>
+    [FactoryType(typeof(StrategicInsightData))]
+    public class StrategicInsight : SpellCard, IPlayerTargetable, IDiscardable, IDraggable
+    {
+        public StrategicInsight(StrategicInsightData data) : base(data) { }
+
+        public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+        {
+            ResolvePlayerEffects(player, random, encounter);
+            return Task.FromResult(true);
+        }
+
+        /// <summary>
+        /// This replaces the base player effects; the loop runs no times when BaseDrawAmount is
+        /// zero or negative.
+        /// </summary>
+        public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
+        {
+            for (var i = 0; i < BaseDrawAmount; i++)
+            {
+                player.DrawAnimatedAsync(encounter);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using CyleVio.Attributes;
+using CyleVio.Data.Cards.Oathbound;
+using CyleVio.Interfaces;
+using CyleVio.Interfaces.Services;
+using CyleVio.Models.Behaviors;
+using CyleVio.Models.Actions;
+using CyleVio.Models.Actions.Routines;
+using CyleVio.Tools.Factories;
+
+namespace CyleVio.Models.Cards.Oathbound
+{
+    /// <summary>
+    /// Basic attack card; all of its behaviour comes from AttackCard and its data.
+    /// </summary>
+    [FactoryType(typeof(Strike_OathboundData))]
+    public class Strike_Oathbound : AttackCard, IDiscardable, IDraggable
+    {
+        public Strike_Oathbound(Strike_OathboundData data) : base(data) { }
+    }
+}

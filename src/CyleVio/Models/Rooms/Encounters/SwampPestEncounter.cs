@@ -1,0 +1,8 @@
+namespace CyleVio.Models.Rooms.Encounters;
+
+/// <summary>
+/// Represents an encounter with a swamp insect.
+/// </summary>
+/// <param name="data">The encounter data.</param>
+[FactoryType(typeof(SwampPestEncounterData))]
+public class SwampPestEncounter(SwampPestEncounterData data): EncounterRoom(data);

@@ -1,0 +1,140 @@
+using Blazored.LocalStorage;
+
+using CyleVio.Data.States;
+using CyleVio.Interfaces.Services;
+
+using JetBrains.Annotations;
+
+using RandN.Distributions;
+using RandN.Rngs;
+
+namespace CyleVio.Services;
+
+/// <summary>
+/// Provides a seeded random number generator service that optionally supports state preservation.
+/// </summary>
+public class SeededRandomService
+    : StateService<RandomState>, IRandomService
+{
+    /// <summary>
+    /// Counts values drawn since the generator was created; it is saved as the offset so a reload
+    /// replays exactly this many steps.
+    /// </summary>
+    private ulong rn;
+
+    /// <summary>
+    /// 2^64, so a 64-bit draw times this scale falls in [0, 1).
+    /// </summary>
+    private const double DoubleScale = 1.0d / 18446744073709551616d;
+    /// <summary>
+    /// 2^32, so a 32-bit draw times this scale falls in [0, 1).
+    /// </summary>
+    private const double FloatScale = 1.0d / (1UL << 32);
+
+    private Pcg32 pcg;
+
+    [PublicAPI]
+    public SeededRandomService(ILocalStorageService localStorage, ulong seed, ulong offset = 0)
+        : base(localStorage)
+    {
+        rn = offset;
+        pcg = Pcg32.Create(seed, rn);
+    }
+
+    [PublicAPI]
+    public uint NextUInt32()
+    {
+        rn++;
+        return pcg.NextUInt32();
+    }
+
+    [PublicAPI]
+    public int Next()
+    {
+        rn++;
+        // Masking the sign bit keeps the result in 0..int.MaxValue.
+        return (int)pcg.NextUInt32() & int.MaxValue;
+    }
+
+    [PublicAPI]
+    public int Next(int maxExclusive)
+    {
+        rn++;
+        // The inclusive upper bound is maxExclusive - 1, so maxExclusive 10 samples 0..9; zero or
+        // less gives an empty range.
+        return Uniform.NewInclusive(0, maxExclusive - 1).Sample(pcg);
+    }
+
+    [PublicAPI]
+    public int Next(int minInclusive, int maxExclusive)
+    {
+        rn++;
+        return Uniform.NewInclusive(minInclusive, maxExclusive - 1).Sample(pcg);
+    }
+
+    [PublicAPI]
+    public float NextFloat()
+    {
+        rn++;
+        return (float)(pcg.NextUInt32() * FloatScale);
+    }
+
+    [PublicAPI]
+    public float NextFloat(float minInclusive, float maxExclusive)
+    {
+        rn++;
+        // BitDecrement turns the exclusive bound into the largest float below it, so maxExclusive
+        // itself is never returned.
+        return Uniform.NewInclusive(minInclusive, MathF.BitDecrement(maxExclusive)).Sample(pcg);
+    }
+
+    [PublicAPI]
+    public double NextDouble()
+    {
+        rn++;
+        return pcg.NextUInt64() * DoubleScale;
+    }
+
+    [PublicAPI]
+    public double NextDouble(double minInclusive, double maxExclusive)
+    {
+        rn++;
+        return Uniform.NewInclusive(minInclusive, Math.BitDecrement(maxExclusive)).Sample(pcg);
+    }
+
+    public override async Task LoadAsync()
+    {
+        await base.LoadAsync();
+
+        if(State is not null)
+        {
+            // Replays the saved sequence so draws after a reload continue where the saved run
+            // stopped.
+            await RestoreState(State.Seed, State.Offset);
+        }
+    }
+
+    /// <summary>
+    /// Cost grows linearly with newOffset, because the generator is stepped one value at a time.
+    /// </summary>
+    public Task RestoreState(ulong seed, ulong newOffset)
+    {
+        pcg = Pcg32.Create(seed, newOffset);
+
+        // Each replay step draws one 32-bit value, which matches only counters bumped by single
+        // 32-bit draws; NextDouble and range draws may consume a different amount.
+        rn = 0;
+        // Advance the RNG to the saved offset
+        for(ulong i = 0; i < newOffset; i++)
+        {
+            pcg.NextUInt32();
+        }
+        rn = newOffset;
+
+        // State must already be non-null here, or these writes throw.
+        State.Seed = seed;
+        State.Offset = rn;
+
+        return Task.CompletedTask;
+    }
+}

@@ -1,0 +1,237 @@
+using MessagePack;
+using MessagePack.Formatters;
+using System;
+using System.Buffers;
+
+
+namespace MessagePack {
+
+    using System;
+    using CyleVio.Data.Equipment;
+    using MessagePack;
+    using MessagePack.Internal;
+    using MessagePack.Formatters;
+    
+    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    {
+        internal partial class CyleVio
+        {
+            internal partial class Data
+            {
+                internal partial class Equipment
+                {
+    internal sealed partial class MossCrownedHornDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Equipment.MossCrownedHornData>
+    {
+        public void Serialize(ref MessagePackWriter writer, global::CyleVio.Data.Equipment.MossCrownedHornData value, global::MessagePack.MessagePackSerializerOptions options)
+        {
+            if (value == null)
+            {
+                writer.WriteNil();
+                return;
+            }
+
+            IFormatterResolver formatterResolver = options.Resolver;
+            writer.WriteMapHeader(16);
+            writer.WriteRaw(GetSpan_LootSoundGroup());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.LootSoundGroup, options);
+            writer.WriteRaw(GetSpan_FirstBlockGainedPerTurnAdditionalBlock());
+            writer.Write(value.FirstBlockGainedPerTurnAdditionalBlock);
+            writer.WriteRaw(GetSpan_FirstTurnAdditionalCards());
+            writer.Write(value.FirstTurnAdditionalCards);
+            writer.WriteRaw(GetSpan_FirstTurnLoseHealth());
+            writer.Write(value.FirstTurnLoseHealth);
+            writer.WriteRaw(GetSpan_NextTurnAdditionalEnergy());
+            writer.Write(value.NextTurnAdditionalEnergy);
+            writer.WriteRaw(GetSpan_RetainAdditionalBlockAmount());
+            writer.Write(value.RetainAdditionalBlockAmount);
+            writer.WriteRaw(GetSpan_Keywords());
+            formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Serialize(ref writer, value.Keywords, options);
+            writer.WriteRaw(GetSpan_Id());
+            formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+            writer.WriteRaw(GetSpan_Name());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
+            writer.WriteRaw(GetSpan_Location());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Location, options);
+            writer.WriteRaw(GetSpan_Icon());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Icon, options);
+            writer.WriteRaw(GetSpan_Image());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Image, options);
+            writer.WriteRaw(GetSpan_Color());
+            formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Serialize(ref writer, value.Color, options);
+            writer.WriteRaw(GetSpan_Description());
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+            writer.WriteRaw(GetSpan_PersistState());
+            writer.Write(value.PersistState);
+            writer.WriteRaw(GetSpan_RemoveAfterEncounter());
+            writer.Write(value.RemoveAfterEncounter);
+        }
+
+        public global::CyleVio.Data.Equipment.MossCrownedHornData Deserialize(ref MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+        {
+            if (reader.TryReadNil())
+            {
+                return null;
+            }
+
+            options.Security.DepthStep(ref reader);
+            IFormatterResolver formatterResolver = options.Resolver;
+            
+            var length = reader.ReadMapHeader();
+            var ____result = new global::CyleVio.Data.Equipment.MossCrownedHornData();
+
+            for (int i = 0; i < length; i++)
+            {
+                ReadOnlySpan<byte> stringKey = CodeGenHelpers.ReadStringSpan(ref reader);
+                switch (stringKey.Length)
+                {
+                    default:
+                    FAIL:
+                        reader.Skip();
+                        continue;
+                    case 14:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_LootSoundGroup().Slice(1))) goto FAIL;
+                            ____result.LootSoundGroup = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            continue;
+                        }
+
+                    case 38:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_FirstBlockGainedPerTurnAdditionalBlock().Slice(2))) goto FAIL;
+                            ____result.FirstBlockGainedPerTurnAdditionalBlock = reader.ReadInt32();
+                            continue;
+                        }
+
+                    case 24:
+                        switch (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                        {
+                            case 8247591151728748870UL:
+                                {
+                                    if (!stringKey.SequenceEqual(GetSpan_FirstTurnAdditionalCards().Slice(9))) goto FAIL;
+                                    ____result.FirstTurnAdditionalCards = reader.ReadInt32();
+                                    continue;
+                                }
+
+                            case 7958552497108837710UL:
+                                {
+                                    if (!stringKey.SequenceEqual(GetSpan_NextTurnAdditionalEnergy().Slice(9))) goto FAIL;
+                                    ____result.NextTurnAdditionalEnergy = reader.ReadInt32();
+                                    continue;
+                                }
+
+                            default:
+                                goto FAIL;
+                        }
+
+                    case 19:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_FirstTurnLoseHealth().Slice(1))) goto FAIL;
+                            ____result.FirstTurnLoseHealth = reader.ReadInt32();
+                            continue;
+                        }
+
+                    case 27:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_RetainAdditionalBlockAmount().Slice(1))) goto FAIL;
+                            ____result.RetainAdditionalBlockAmount = reader.ReadInt32();
+                            continue;
+                        }
+
+                    case 8:
+                        switch (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                        {
+                            case 8314896635104159051UL:
+                                {
+                                    ____result.Keywords = formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            case 7957695015157985100UL:
+                                {
+                                    ____result.Location = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            default:
+                                goto FAIL;
+                        }
+
+                    case 2:
+                        {
+                            if (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 25673UL) goto FAIL;
+                            ____result.Id = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                            continue;
+                        }
+
+                    case 4:
+                        switch (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                        {
+                            case 1701667150UL:
+                                {
+                                    ____result.Name = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            case 1852793673UL:
+                                {
+                                    ____result.Icon = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            default:
+                                goto FAIL;
+                        }
+
+                    case 5:
+                        switch (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                        {
+                            case 435526135113UL:
+                                {
+                                    ____result.Image = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            case 491495649091UL:
+                                {
+                                    ____result.Color = formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Deserialize(ref reader, options);
+                                    continue;
+                                }
+
+                            default:
+                                goto FAIL;
+                        }
+
+                    case 11:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_Description().Slice(1))) goto FAIL;
+                            ____result.Description = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                            continue;
+                        }
+
+                    case 12:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_PersistState().Slice(1))) goto FAIL;
+                            ____result.PersistState = reader.ReadBoolean();
+                            continue;
+                        }
+
+                    case 20:
+                        {
+                            if (!stringKey.SequenceEqual(GetSpan_RemoveAfterEncounter().Slice(1))) goto FAIL;
+                            ____result.RemoveAfterEncounter = reader.ReadBoolean();
+                            continue;
+                        }
+                }
+            }
+
+            reader.Depth--;
+            return ____result;
+        }
+    }
+                
+}
+}
+
+}
+}
+}

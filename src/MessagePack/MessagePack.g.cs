@@ -1,0 +1,452 @@
+#pragma warning disable CS0612
+#pragma warning disable SA1312
+#pragma warning disable SA1403
+#pragma warning disable SA1649
+
+namespace MessagePack {
+
+    using System;
+    using System.Buffers;
+    using MessagePack;
+
+    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    {
+        internal partial class CyleVio
+        {
+            internal partial class Data
+            {
+                internal partial class Equipment
+                {
+                    internal sealed partial class SeedOfTheBloomrootDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Equipment.SeedOfTheBloomrootData>
+                    {
+                        public global::CyleVio.Data.Equipment.SeedOfTheBloomrootData Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            if (reader.TryReadNil())
+                            {
+                                return null;
+                            }
+
+                            options.Security.DepthStep(ref reader);
+                            var formatterResolver = options.Resolver;
+                            var length = reader.ReadMapHeader();
+                            var ____result = new global::CyleVio.Data.Equipment.SeedOfTheBloomrootData();
+
+                            for (int i = 0; i < length; i++)
+                            {
+                                var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                switch (stringKey.Length)
+                                {
+                                    case 2:
+                                        if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 25673UL)
+                                        {
+                                            ____result.Id = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 4:
+                                        var stringKey4 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey4)
+                                        {
+                                            case 1701667150UL:
+                                                ____result.Name = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 1852793673UL:
+                                                ____result.Icon = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 5:
+                                        var stringKey5 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey5)
+                                        {
+                                            case 435526135113UL:
+                                                ____result.Image = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 491495649091UL:
+                                                ____result.Color = formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 8:
+                                        var stringKey8 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey8)
+                                        {
+                                            case 7957695015157985100UL:
+                                                ____result.Location = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 8314896635104159051UL:
+                                                ____result.Keywords = formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 11:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Description().Slice(1)))
+                                        {
+                                            ____result.Description = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 12:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_PersistState().Slice(1)))
+                                        {
+                                            ____result.PersistState = reader.ReadBoolean();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 14:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_LootSoundGroup().Slice(1)))
+                                        {
+                                            ____result.LootSoundGroup = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 19:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstTurnLoseHealth().Slice(1)))
+                                        {
+                                            ____result.FirstTurnLoseHealth = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 20:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RemoveAfterEncounter().Slice(1)))
+                                        {
+                                            ____result.RemoveAfterEncounter = reader.ReadBoolean();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 24:
+                                        var stringKey24 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey24)
+                                        {
+                                            case 7958552497108837710UL:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_NextTurnAdditionalEnergy().Slice(9)))
+                                                {
+                                                    ____result.NextTurnAdditionalEnergy = reader.ReadInt32();
+                                                    continue;
+                                                }
+                                                break;
+                                            case 8247591151728748870UL:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstTurnAdditionalCards().Slice(9)))
+                                                {
+                                                    ____result.FirstTurnAdditionalCards = reader.ReadInt32();
+                                                    continue;
+                                                }
+                                                break;
+                                        }
+                                        break;
+
+                                    case 27:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RetainAdditionalBlockAmount().Slice(1)))
+                                        {
+                                            ____result.RetainAdditionalBlockAmount = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 38:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstBlockGainedPerTurnAdditionalBlock().Slice(2)))
+                                        {
+                                            ____result.FirstBlockGainedPerTurnAdditionalBlock = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+                                }
+
+                                reader.Skip();
+                            }
+
+                            reader.Depth--;
+                            return ____result;
+                        }
+                    }
+
+                    internal sealed class ShroudsporePouchDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Equipment.ShroudsporePouchData>
+                    {
+                        static global::System.ReadOnlySpan<byte> GetSpan_LootSoundGroup() => new byte[]{174, 76, 111, 111, 116, 83, 111, 117, 110, 100, 71, 114, 111, 117, 112};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstBlockGainedPerTurnAdditionalBlock() => new byte[]{217, 38, 70, 105, 114, 115, 116, 66, 108, 111, 99, 107, 71, 97, 105, 110, 101, 100, 80, 101, 114, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 66, 108, 111, 99, 107};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstTurnAdditionalCards() => new byte[]{184, 70, 105, 114, 115, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 67, 97, 114, 100, 115};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstTurnLoseHealth() => new byte[]{179, 70, 105, 114, 115, 116, 84, 117, 114, 110, 76, 111, 115, 101, 72, 101, 97, 108, 116, 104};
+                        static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalEnergy() => new byte[]{184, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 69, 110, 101, 114, 103, 121};
+                        static global::System.ReadOnlySpan<byte> GetSpan_RetainAdditionalBlockAmount() => new byte[]{187, 82, 101, 116, 97, 105, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 66, 108, 111, 99, 107, 65, 109, 111, 117, 110, 116};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Keywords() => new byte[]{168, 75, 101, 121, 119, 111, 114, 100, 115};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[]{162, 73, 100};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[]{164, 78, 97, 109, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Location() => new byte[]{168, 76, 111, 99, 97, 116, 105, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Icon() => new byte[]{164, 73, 99, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Image() => new byte[]{165, 73, 109, 97, 103, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Color() => new byte[]{165, 67, 111, 108, 111, 114};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Description() => new byte[]{171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_PersistState() => new byte[]{172, 80, 101, 114, 115, 105, 115, 116, 83, 116, 97, 116, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_RemoveAfterEncounter() => new byte[]{180, 82, 101, 109, 111, 118, 101, 65, 102, 116, 101, 114, 69, 110, 99, 111, 117, 110, 116, 101, 114};
+
+                        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.Equipment.ShroudsporePouchData value, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            if (value == null)
+                            {
+                                writer.WriteNil();
+                                return;
+                            }
+
+                            var formatterResolver = options.Resolver;
+                            writer.WriteMapHeader(16);
+                            writer.WriteRaw(GetSpan_LootSoundGroup());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.LootSoundGroup, options);
+                            writer.WriteRaw(GetSpan_FirstBlockGainedPerTurnAdditionalBlock());
+                            writer.Write(value.FirstBlockGainedPerTurnAdditionalBlock);
+                            writer.WriteRaw(GetSpan_FirstTurnAdditionalCards());
+                            writer.Write(value.FirstTurnAdditionalCards);
+                            writer.WriteRaw(GetSpan_FirstTurnLoseHealth());
+                            writer.Write(value.FirstTurnLoseHealth);
+                            writer.WriteRaw(GetSpan_NextTurnAdditionalEnergy());
+                            writer.Write(value.NextTurnAdditionalEnergy);
+                            writer.WriteRaw(GetSpan_RetainAdditionalBlockAmount());
+                            writer.Write(value.RetainAdditionalBlockAmount);
+                            writer.WriteRaw(GetSpan_Keywords());
+                            formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Serialize(ref writer, value.Keywords, options);
+                            writer.WriteRaw(GetSpan_Id());
+                            formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+                            writer.WriteRaw(GetSpan_Name());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
+                            writer.WriteRaw(GetSpan_Location());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Location, options);
+                            writer.WriteRaw(GetSpan_Icon());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Icon, options);
+                            writer.WriteRaw(GetSpan_Image());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Image, options);
+                            writer.WriteRaw(GetSpan_Color());
+                            formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Serialize(ref writer, value.Color, options);
+                            writer.WriteRaw(GetSpan_Description());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                            writer.WriteRaw(GetSpan_PersistState());
+                            writer.Write(value.PersistState);
+                            writer.WriteRaw(GetSpan_RemoveAfterEncounter());
+                            writer.Write(value.RemoveAfterEncounter);
+                        }
+
+                        public global::CyleVio.Data.Equipment.ShroudsporePouchData Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            if (reader.TryReadNil())
+                            {
+                                return null;
+                            }
+
+                            options.Security.DepthStep(ref reader);
+                            var formatterResolver = options.Resolver;
+                            var length = reader.ReadMapHeader();
+                            var ____result = new global::CyleVio.Data.Equipment.ShroudsporePouchData();
+
+                            for (int i = 0; i < length; i++)
+                            {
+                                var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                switch (stringKey.Length)
+                                {
+                                    case 2:
+                                        if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 25673UL)
+                                        {
+                                            ____result.Id = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 4:
+                                        var stringKey4 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey4)
+                                        {
+                                            case 1701667150UL:
+                                                ____result.Name = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 1852793673UL:
+                                                ____result.Icon = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 5:
+                                        var stringKey5 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey5)
+                                        {
+                                            case 435526135113UL:
+                                                ____result.Image = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 491495649091UL:
+                                                ____result.Color = formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 8:
+                                        var stringKey8 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey8)
+                                        {
+                                            case 7957695015157985100UL:
+                                                ____result.Location = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 8314896635104159051UL:
+                                                ____result.Keywords = formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                        break;
+
+                                    case 11:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Description().Slice(1)))
+                                        {
+                                            ____result.Description = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 12:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_PersistState().Slice(1)))
+                                        {
+                                            ____result.PersistState = reader.ReadBoolean();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 14:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_LootSoundGroup().Slice(1)))
+                                        {
+                                            ____result.LootSoundGroup = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 19:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstTurnLoseHealth().Slice(1)))
+                                        {
+                                            ____result.FirstTurnLoseHealth = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 20:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RemoveAfterEncounter().Slice(1)))
+                                        {
+                                            ____result.RemoveAfterEncounter = reader.ReadBoolean();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 24:
+                                        var stringKey24 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
+                                        switch (stringKey24)
+                                        {
+                                            case 7958552497108837710UL:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_NextTurnAdditionalEnergy().Slice(9)))
+                                                {
+                                                    ____result.NextTurnAdditionalEnergy = reader.ReadInt32();
+                                                    continue;
+                                                }
+                                                break;
+                                            case 8247591151728748870UL:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstTurnAdditionalCards().Slice(9)))
+                                                {
+                                                    ____result.FirstTurnAdditionalCards = reader.ReadInt32();
+                                                    continue;
+                                                }
+                                                break;
+                                        }
+                                        break;
+
+                                    case 27:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RetainAdditionalBlockAmount().Slice(1)))
+                                        {
+                                            ____result.RetainAdditionalBlockAmount = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+
+                                    case 38:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FirstBlockGainedPerTurnAdditionalBlock().Slice(2)))
+                                        {
+                                            ____result.FirstBlockGainedPerTurnAdditionalBlock = reader.ReadInt32();
+                                            continue;
+                                        }
+                                        break;
+                                }
+
+                                reader.Skip();
+                            }
+
+                            reader.Depth--;
+                            return ____result;
+                        }
+                    }
+
+                    internal sealed partial class SilentStepBootsDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Equipment.SilentStepBootsData>
+                    {
+                        static global::System.ReadOnlySpan<byte> GetSpan_LootSoundGroup() => new byte[]{174, 76, 111, 111, 116, 83, 111, 117, 110, 100, 71, 114, 111, 117, 112};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstBlockGainedPerTurnAdditionalBlock() => new byte[]{217, 38, 70, 105, 114, 115, 116, 66, 108, 111, 99, 107, 71, 97, 105, 110, 101, 100, 80, 101, 114, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 66, 108, 111, 99, 107};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstTurnAdditionalCards() => new byte[]{184, 70, 105, 114, 115, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 67, 97, 114, 100, 115};
+                        static global::System.ReadOnlySpan<byte> GetSpan_FirstTurnLoseHealth() => new byte[]{179, 70, 105, 114, 115, 116, 84, 117, 114, 110, 76, 111, 115, 101, 72, 101, 97, 108, 116, 104};
+                        static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalEnergy() => new byte[]{184, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 69, 110, 101, 114, 103, 121};
+                        static global::System.ReadOnlySpan<byte> GetSpan_RetainAdditionalBlockAmount() => new byte[]{187, 82, 101, 116, 97, 105, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 66, 108, 111, 99, 107, 65, 109, 111, 117, 110, 116};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Keywords() => new byte[]{168, 75, 101, 121, 119, 111, 114, 100, 115};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[]{162, 73, 100};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[]{164, 78, 97, 109, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Location() => new byte[]{168, 76, 111, 99, 97, 116, 105, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Icon() => new byte[]{164, 73, 99, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Image() => new byte[]{165, 73, 109, 97, 103, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Color() => new byte[]{165, 67, 111, 108, 111, 114};
+                        static global::System.ReadOnlySpan<byte> GetSpan_Description() => new byte[]{171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110};
+                        static global::System.ReadOnlySpan<byte> GetSpan_PersistState() => new byte[]{172, 80, 101, 114, 115, 105, 115, 116, 83, 116, 97, 116, 101};
+                        static global::System.ReadOnlySpan<byte> GetSpan_RemoveAfterEncounter() => new byte[]{180, 82, 101, 109, 111, 118, 101, 65, 102, 116, 101, 114, 69, 110, 99, 111, 117, 110, 116, 101, 114};
+
+                        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.Equipment.SilentStepBootsData value, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            if (value == null)
+                            {
+                                writer.WriteNil();
+                                return;
+                            }
+
+                            var formatterResolver = options.Resolver;
+                            writer.WriteMapHeader(16);
+                            writer.WriteRaw(GetSpan_LootSoundGroup());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.LootSoundGroup, options);
+                            writer.WriteRaw(GetSpan_FirstBlockGainedPerTurnAdditionalBlock());
+                            writer.Write(value.FirstBlockGainedPerTurnAdditionalBlock);
+                            writer.WriteRaw(GetSpan_FirstTurnAdditionalCards());
+                            writer.Write(value.FirstTurnAdditionalCards);
+                            writer.WriteRaw(GetSpan_FirstTurnLoseHealth());
+                            writer.Write(value.FirstTurnLoseHealth);
+                            writer.WriteRaw(GetSpan_NextTurnAdditionalEnergy());
+                            writer.Write(value.NextTurnAdditionalEnergy);
+                            writer.WriteRaw(GetSpan_RetainAdditionalBlockAmount());
+                            writer.Write(value.RetainAdditionalBlockAmount);
+                            writer.WriteRaw(GetSpan_Keywords());
+                            formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Serialize(ref writer, value.Keywords, options);
+                            writer.WriteRaw(GetSpan_Id());
+                            formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+                            writer.WriteRaw(GetSpan_Name());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
+                            writer.WriteRaw(GetSpan_Location());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Location, options);
+                            writer.WriteRaw(GetSpan_Icon());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Icon, options);
+                            writer.WriteRaw(GetSpan_Image());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Image, options);
+                            writer.WriteRaw(GetSpan_Color());
+                            formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Serialize(ref writer, value.Color, options);
+                            writer.WriteRaw(GetSpan_Description());
+                            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                            writer.WriteRaw(GetSpan_PersistState());
+                            writer.Write(value.PersistState);
+                            writer.WriteRaw(GetSpan_RemoveAfterEncounter());
+                            writer.Write(value.RemoveAfterEncounter);
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
