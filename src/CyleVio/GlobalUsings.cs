@@ -1,0 +1,1 @@
+// Namespaces that files without `using` lines rely on.

@@ -1,0 +1,12 @@
+using CyleVio;
+using CyleVio.Services;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
+
+var builder = WebAssemblyHostBuilder.CreateDefault(args);
+builder.RootComponents.Add<App>("#app");
+builder.RootComponents.Add<HeadOutlet>("head::after");
+
+ServiceRegistration.RegisterServices(builder.Services, builder.Configuration);
+
+await builder.Build().RunAsync();
