@@ -477,31 +477,6 @@ namespace MessagePack {
                             }
                         }
 
-                        internal sealed partial class SilverMasksEncounterDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Rooms.Encounters.SilverMasksEncounterData>
-                        {
-                            private static global::System.ReadOnlySpan<byte> GetSpan_EncounterDifficulty() => new byte[] { 179, 69, 110, 99, 111, 117, 110, 116, 101, 114, 68, 105, 102, 102, 105, 99, 117, 108, 116, 121 };
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Enemies() => new byte[] { 167, 69, 110, 101, 109, 105, 101, 115 };
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Rewards() => new byte[] { 167, 82, 101, 119, 97, 114, 100, 115 };
-
-                            public void Serialize(ref MessagePackWriter writer, global::CyleVio.Data.Rooms.Encounters.SilverMasksEncounterData value, global::MessagePack.MessagePackSerializerOptions options)
-                            {
-                                if (value == null)
-                                {
-                                    writer.WriteNil();
-                                    return;
-                                }
-
-                                var formatterResolver = options.Resolver;
-                                writer.WriteMapHeader(3);
-                                writer.WriteRaw(GetSpan_EncounterDifficulty());
-                                formatterResolver.GetFormatterWithVerify<global::CyleVio.EncounterDifficulty>().Serialize(ref writer, value.EncounterDifficulty, options);
-                                writer.WriteRaw(GetSpan_Enemies());
-                                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.Data.Entities.EnemyData>>().Serialize(ref writer, value.Enemies, options);
-                                writer.WriteRaw(GetSpan_Rewards());
-                                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.Data.Rewards.RewardData>>().Serialize(ref writer, value.Rewards, options);
-                            }
-                        }
-
                     }
                 }
             }

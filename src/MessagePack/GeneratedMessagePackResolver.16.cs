@@ -374,61 +374,9 @@ namespace MessagePack
                                 reader.Depth--;
                                 return ____result;
                             }
-                        }
 
-                        
-                        internal sealed partial class @EternalPatienceDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Cards.Gravetender.EternalPatienceData>
-                        {
-
-                            /// <summary>
-                            /// Each span is the complete pre-encoded key: the header byte(s)
-                            /// followed by the UTF-8 name. WriteRaw copies it as is, so the name
-                            /// and its prefix must stay consistent.
-                            /// </summary>
-                            private static global::System.ReadOnlySpan<byte> GetSpan_EffectType() { return new byte[] { 170, 69, 102, 102, 101, 99, 116, 84, 121, 112, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_EnergyCost() { return new byte[] { 170, 69, 110, 101, 114, 103, 121, 67, 111, 115, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ManaCost() { return new byte[] { 168, 77, 97, 110, 97, 67, 111, 115, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_DiscardWhenPlayed() { return new byte[] { 177, 68, 105, 115, 99, 97, 114, 100, 87, 104, 101, 110, 80, 108, 97, 121, 101, 100 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ExhaustWhenPlayed() { return new byte[] { 177, 69, 120, 104, 97, 117, 115, 116, 87, 104, 101, 110, 80, 108, 97, 121, 101, 100 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseDamage() { return new byte[] { 170, 66, 97, 115, 101, 68, 97, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseBlock() { return new byte[] { 169, 66, 97, 115, 101, 66, 108, 111, 99, 107 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseEnergyCost() { return new byte[] { 174, 66, 97, 115, 101, 69, 110, 101, 114, 103, 121, 67, 111, 115, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseManaCost() { return new byte[] { 172, 66, 97, 115, 101, 77, 97, 110, 97, 67, 111, 115, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseDrawAmount() { return new byte[] { 174, 66, 97, 115, 101, 68, 114, 97, 119, 65, 109, 111, 117, 110, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseHealthCost() { return new byte[] { 174, 66, 97, 115, 101, 72, 101, 97, 108, 116, 104, 67, 111, 115, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalEnergy() { return new byte[] { 184, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 69, 110, 101, 114, 103, 121 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalCards() { return new byte[] { 183, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 67, 97, 114, 100, 115 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_NextAttackThisTurnAdditionalDamage() { return new byte[] { 217, 34, 78, 101, 120, 116, 65, 116, 116, 97, 99, 107, 84, 104, 105, 115, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 68, 97, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_DebuffedTargetAdditionalDamage() { return new byte[] { 190, 68, 101, 98, 117, 102, 102, 101, 100, 84, 97, 114, 103, 101, 116, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 68, 97, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ConditionalEffectTargetHealthThreshold() { return new byte[] { 217, 38, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116, 84, 97, 114, 103, 101, 116, 72, 101, 97, 108, 116, 104, 84, 104, 114, 101, 115, 104, 111, 108, 100 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_VulnerableConditionalEffect() { return new byte[] { 187, 86, 117, 108, 110, 101, 114, 97, 98, 108, 101, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_BleedConditionalEffect() { return new byte[] { 182, 66, 108, 101, 101, 100, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ShouldRetain() { return new byte[] { 172, 83, 104, 111, 117, 108, 100, 82, 101, 116, 97, 105, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_RetainBlockAmount() { return new byte[] { 177, 82, 101, 116, 97, 105, 110, 66, 108, 111, 99, 107, 65, 109, 111, 117, 110, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Keywords() { return new byte[] { 168, 75, 101, 121, 119, 111, 114, 100, 115 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_StartTurnDamage() { return new byte[] { 175, 83, 116, 97, 114, 116, 84, 117, 114, 110, 68, 97, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ExhaustOnEndTurn() { return new byte[] { 176, 69, 120, 104, 97, 117, 115, 116, 79, 110, 69, 110, 100, 84, 117, 114, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Type() { return new byte[] { 164, 84, 121, 112, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Character() { return new byte[] { 169, 67, 104, 97, 114, 97, 99, 116, 101, 114 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() { return new byte[] { 162, 73, 100 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Name() { return new byte[] { 164, 78, 97, 109, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Location() { return new byte[] { 168, 76, 111, 99, 97, 116, 105, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Icon() { return new byte[] { 164, 73, 99, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Image() { return new byte[] { 165, 73, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Color() { return new byte[] { 165, 67, 111, 108, 111, 114 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() { return new byte[] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_PersistState() { return new byte[] { 172, 80, 101, 114, 115, 105, 115, 116, 83, 116, 97, 116, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_RemoveAfterEncounter() { return new byte[] { 180, 82, 101, 109, 111, 118, 101, 65, 102, 116, 101, 114, 69, 110, 99, 111, 117, 110, 116, 101, 114 }; }
-
-                            /// <summary>
-                            /// Writes every field on every call, including defaults, as a
-                            /// string-keyed map. Readers match by name, so the order here is free,
-                            /// but the pair count must be exact.
-                            /// </summary>
-                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.Cards.Gravetender.EternalPatienceData value, global::MessagePack.MessagePackSerializerOptions options)
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.Cards.Gravetender.Defend_GravetenderData value, global::MessagePack.MessagePackSerializerOptions options)
                             {
-                                // Null is written as a single nil, which the reader turns back
-                                // into null.
                                 if (value == null)
                                 {
                                     writer.WriteNil();
@@ -436,12 +384,7 @@ namespace MessagePack
                                 }
 
                                 var formatterResolver = options.Resolver;
-                                // This must equal the number of key/value pairs written below,
-                                // currently 34. A field added or removed without changing this
-                                // number makes the reader take the wrong items as keys.
                                 writer.WriteMapHeader(34);
-                                // Each raw key must be followed by exactly one value. Two keys in
-                                // a row, or a key without its value, would shift every later pair.
                                 writer.WriteRaw(GetSpan_EffectType());
                                 formatterResolver.GetFormatterWithVerify<global::CyleVio.AttackEffectType>().Serialize(ref writer, value.EffectType, options);
                                 writer.WriteRaw(GetSpan_EnergyCost());
@@ -473,8 +416,6 @@ namespace MessagePack
                                 writer.WriteRaw(GetSpan_DebuffedTargetAdditionalDamage());
                                 writer.Write(value.DebuffedTargetAdditionalDamage);
                                 writer.WriteRaw(GetSpan_ConditionalEffectTargetHealthThreshold());
-                                // This writes a float, which matches the ReadSingle on the read
-                                // side.
                                 writer.Write(value.ConditionalEffectTargetHealthThreshold);
                                 writer.WriteRaw(GetSpan_VulnerableConditionalEffect());
                                 writer.Write(value.VulnerableConditionalEffect);
@@ -485,8 +426,6 @@ namespace MessagePack
                                 writer.WriteRaw(GetSpan_RetainBlockAmount());
                                 writer.Write(value.RetainBlockAmount);
                                 writer.WriteRaw(GetSpan_Keywords());
-                                // A null list is written by the list formatter, typically as nil,
-                                // and still counts as one value.
                                 formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::CyleVio.CardKeyword>>().Serialize(ref writer, value.Keywords, options);
                                 writer.WriteRaw(GetSpan_StartTurnDamage());
                                 writer.Write(value.StartTurnDamage);
@@ -497,8 +436,6 @@ namespace MessagePack
                                 writer.WriteRaw(GetSpan_Character());
                                 formatterResolver.GetFormatterWithVerify<global::CyleVio.CharacterClass>().Serialize(ref writer, value.Character, options);
                                 writer.WriteRaw(GetSpan_Id());
-                                // The Guid goes through its formatter, so its wire form depends on
-                                // the resolver and not on the raw 16 bytes.
                                 formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
                                 writer.WriteRaw(GetSpan_Name());
                                 formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
@@ -509,8 +446,6 @@ namespace MessagePack
                                 writer.WriteRaw(GetSpan_Image());
                                 formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Image, options);
                                 writer.WriteRaw(GetSpan_Color());
-                                // This is the MudBlazor colour value. The resolver must be able to
-                                // supply a formatter for it, or GetFormatterWithVerify throws.
                                 formatterResolver.GetFormatterWithVerify<global::MudBlazor.Color>().Serialize(ref writer, value.Color, options);
                                 writer.WriteRaw(GetSpan_Description());
                                 formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
@@ -519,7 +454,43 @@ namespace MessagePack
                                 writer.WriteRaw(GetSpan_RemoveAfterEncounter());
                                 writer.Write(value.RemoveAfterEncounter);
                             }
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EffectType() => new byte[] { 170, 69, 102, 102, 101, 99, 116, 84, 121, 112, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EnergyCost() => new byte[] { 170, 69, 110, 101, 114, 103, 121, 67, 111, 115, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ManaCost() => new byte[] { 168, 77, 97, 110, 97, 67, 111, 115, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_DiscardWhenPlayed() => new byte[] { 177, 68, 105, 115, 99, 97, 114, 100, 87, 104, 101, 110, 80, 108, 97, 121, 101, 100 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ExhaustWhenPlayed() => new byte[] { 177, 69, 120, 104, 97, 117, 115, 116, 87, 104, 101, 110, 80, 108, 97, 121, 101, 100 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseDamage() => new byte[] { 170, 66, 97, 115, 101, 68, 97, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseBlock() => new byte[] { 169, 66, 97, 115, 101, 66, 108, 111, 99, 107 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseEnergyCost() => new byte[] { 174, 66, 97, 115, 101, 69, 110, 101, 114, 103, 121, 67, 111, 115, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseManaCost() => new byte[] { 172, 66, 97, 115, 101, 77, 97, 110, 97, 67, 111, 115, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseDrawAmount() => new byte[] { 174, 66, 97, 115, 101, 68, 114, 97, 119, 65, 109, 111, 117, 110, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BaseHealthCost() => new byte[] { 174, 66, 97, 115, 101, 72, 101, 97, 108, 116, 104, 67, 111, 115, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalEnergy() => new byte[] { 184, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 69, 110, 101, 114, 103, 121 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_NextTurnAdditionalCards() => new byte[] { 183, 78, 101, 120, 116, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 67, 97, 114, 100, 115 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_NextAttackThisTurnAdditionalDamage() => new byte[] { 217, 34, 78, 101, 120, 116, 65, 116, 116, 97, 99, 107, 84, 104, 105, 115, 84, 117, 114, 110, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 68, 97, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_DebuffedTargetAdditionalDamage() => new byte[] { 190, 68, 101, 98, 117, 102, 102, 101, 100, 84, 97, 114, 103, 101, 116, 65, 100, 100, 105, 116, 105, 111, 110, 97, 108, 68, 97, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ConditionalEffectTargetHealthThreshold() => new byte[] { 217, 38, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116, 84, 97, 114, 103, 101, 116, 72, 101, 97, 108, 116, 104, 84, 104, 114, 101, 115, 104, 111, 108, 100 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_VulnerableConditionalEffect() => new byte[] { 187, 86, 117, 108, 110, 101, 114, 97, 98, 108, 101, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_BleedConditionalEffect() => new byte[] { 182, 66, 108, 101, 101, 100, 67, 111, 110, 100, 105, 116, 105, 111, 110, 97, 108, 69, 102, 102, 101, 99, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ShouldRetain() => new byte[] { 172, 83, 104, 111, 117, 108, 100, 82, 101, 116, 97, 105, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_RetainBlockAmount() => new byte[] { 177, 82, 101, 116, 97, 105, 110, 66, 108, 111, 99, 107, 65, 109, 111, 117, 110, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Keywords() => new byte[] { 168, 75, 101, 121, 119, 111, 114, 100, 115 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_StartTurnDamage() => new byte[] { 175, 83, 116, 97, 114, 116, 84, 117, 114, 110, 68, 97, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ExhaustOnEndTurn() => new byte[] { 176, 69, 120, 104, 97, 117, 115, 116, 79, 110, 69, 110, 100, 84, 117, 114, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Type() => new byte[] { 164, 84, 121, 112, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Character() => new byte[] { 169, 67, 104, 97, 114, 97, 99, 116, 101, 114 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[] { 162, 73, 100 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[] { 164, 78, 97, 109, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Location() => new byte[] { 168, 76, 111, 99, 97, 116, 105, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Icon() => new byte[] { 164, 73, 99, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Image() => new byte[] { 165, 73, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Color() => new byte[] { 165, 67, 111, 108, 111, 114 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() => new byte[] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_PersistState() => new byte[] { 172, 80, 101, 114, 115, 105, 115, 116, 83, 116, 97, 116, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_RemoveAfterEncounter() => new byte[] { 180, 82, 101, 109, 111, 118, 101, 65, 102, 116, 101, 114, 69, 110, 99, 111, 117, 110, 116, 101, 114 };
                         }
+
                     
                     }
                 

@@ -663,28 +663,6 @@ namespace MessagePack
                         public Enemies()
                         {
                         }
-
-            internal sealed partial class DragonDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Entities.Enemies.DragonData>
-            {
-                /// <summary>
-                /// As in the other formatters, each span is a string header byte followed by the
-                /// key bytes. The shared keys must stay identical to those in EntityDataFormatter.
-                /// </summary>
-                private static global::System.ReadOnlySpan<byte> GetSpan_StartingActions() => new byte[16] { 175, 83, 116, 97, 114, 116, 105, 110, 103, 65, 99, 116, 105, 111, 110, 115 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Actions() => new byte[8] { 167, 65, 99, 116, 105, 111, 110, 115 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Experience() => new byte[11] { 170, 69, 120, 112, 101, 114, 105, 101, 110, 99, 101 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_MaxPosture() => new byte[11] { 170, 77, 97, 120, 80, 111, 115, 116, 117, 114, 101 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_MaxHealth() => new byte[10] { 169, 77, 97, 120, 72, 101, 97, 108, 116, 104 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Health() => new byte[7] { 166, 72, 101, 97, 108, 116, 104 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_EnergyPerTurn() => new byte[14] { 173, 69, 110, 101, 114, 103, 121, 80, 101, 114, 84, 117, 114, 110 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_ManaPerTurn() => new byte[12] { 171, 77, 97, 110, 97, 80, 101, 114, 84, 117, 114, 110 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_MaxMana() => new byte[8] { 167, 77, 97, 120, 77, 97, 110, 97 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Equipment() => new byte[10] { 169, 69, 113, 117, 105, 112, 109, 101, 110, 116 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[3] { 162, 73, 100 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[5] { 164, 78, 97, 109, 101 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Location() => new byte[9] { 168, 76, 111, 99, 97, 116, 105, 111, 110 };
-                private static global::System.ReadOnlySpan<byte> GetSpan_Icon() => new byte[5] { 164, 73, 99, 111, 110 };
-            }
                     }
                 }
             }

@@ -735,34 +735,6 @@ namespace MessagePack
                                 return ____result;
                             }
                         }
-
-                        internal sealed partial class TrollDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Entities.Enemies.TrollData>
-                        {
-                            /// <summary>
-                            /// Key spans laid out exactly like the other enemy formatters. Each has
-                            /// a header byte followed by the name bytes, and the name after
-                            /// Slice(1) must match the property name that is read.
-                            /// </summary>
-                            private static global::System.ReadOnlySpan<byte> GetSpan_StartingActions() { return new byte[] { 175, 83, 116, 97, 114, 116, 105, 110, 103, 65, 99, 116, 105, 111, 110, 115 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Actions() { return new byte[] { 167, 65, 99, 116, 105, 111, 110, 115 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Experience() { return new byte[] { 170, 69, 120, 112, 101, 114, 105, 101, 110, 99, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxPosture() { return new byte[] { 170, 77, 97, 120, 80, 111, 115, 116, 117, 114, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxHealth() { return new byte[] { 169, 77, 97, 120, 72, 101, 97, 108, 116, 104 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Health() { return new byte[] { 166, 72, 101, 97, 108, 116, 104 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_EnergyPerTurn() { return new byte[] { 173, 69, 110, 101, 114, 103, 121, 80, 101, 114, 84, 117, 114, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_ManaPerTurn() { return new byte[] { 171, 77, 97, 110, 97, 80, 101, 114, 84, 117, 114, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxMana() { return new byte[] { 167, 77, 97, 120, 77, 97, 110, 97 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Equipment() { return new byte[] { 169, 69, 113, 117, 105, 112, 109, 101, 110, 116 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() { return new byte[] { 162, 73, 100 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Name() { return new byte[] { 164, 78, 97, 109, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Location() { return new byte[] { 168, 76, 111, 99, 97, 116, 105, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Icon() { return new byte[] { 164, 73, 99, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Image() { return new byte[] { 165, 73, 109, 97, 103, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Color() { return new byte[] { 165, 67, 111, 108, 111, 114 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() { return new byte[] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_PersistState() { return new byte[] { 172, 80, 101, 114, 115, 105, 115, 116, 83, 116, 97, 116, 101 }; }
-                            private static global::System.ReadOnlySpan<byte> GetSpan_RemoveAfterEncounter() { return new byte[] { 180, 82, 101, 109, 111, 118, 101, 65, 102, 116, 101, 114, 69, 110, 99, 111, 117, 110, 116, 101, 114 }; }
-                        }
                     }
                 }
             }

@@ -407,6 +407,26 @@ namespace MessagePack
                                 reader.Depth--;
                                 return ____result;
                             }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_AttackBonus() => new byte[] { 171, 65, 116, 116, 97, 99, 107, 66, 111, 110, 117, 115 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Currency() => new byte[] { 168, 67, 117, 114, 114, 101, 110, 99, 121 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Deck() => new byte[] { 164, 68, 101, 99, 107 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Defense() => new byte[] { 167, 68, 101, 102, 101, 110, 115, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_DrawCount() => new byte[] { 169, 68, 114, 97, 119, 67, 111, 117, 110, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EnergyPerTurn() => new byte[] { 173, 69, 110, 101, 114, 103, 121, 80, 101, 114, 84, 117, 114, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Equipment() => new byte[] { 169, 69, 113, 117, 105, 112, 109, 101, 110, 116 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Experience() => new byte[] { 170, 69, 120, 112, 101, 114, 105, 101, 110, 99, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Health() => new byte[] { 166, 72, 101, 97, 108, 116, 104 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Icon() => new byte[] { 164, 73, 99, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[] { 162, 73, 100 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Image() => new byte[] { 165, 73, 109, 97, 103, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Inventory() => new byte[] { 169, 73, 110, 118, 101, 110, 116, 111, 114, 121 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Location() => new byte[] { 168, 76, 111, 99, 97, 116, 105, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ManaPerTurn() => new byte[] { 171, 77, 97, 110, 97, 80, 101, 114, 84, 117, 114, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxHealth() => new byte[] { 169, 77, 97, 120, 72, 101, 97, 108, 116, 104 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxMana() => new byte[] { 167, 77, 97, 120, 77, 97, 110, 97 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_MaxPosture() => new byte[] { 170, 77, 97, 120, 80, 111, 115, 116, 117, 114, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[] { 164, 78, 97, 109, 101 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_UnlockedProgressNodes() => new byte[] { 181, 85, 110, 108, 111, 99, 107, 101, 100, 80, 114, 111, 103, 114, 101, 115, 115, 78, 111, 100, 101, 115 };
                         }
 
                         internal sealed partial class GravetenderDataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.Entities.Players.GravetenderData>

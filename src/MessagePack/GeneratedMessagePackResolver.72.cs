@@ -37,9 +37,6 @@ namespace MessagePack
     using CyleVio;
     using MudBlazor;
     using CyleVio.Data;
-    using CyleVio.Data.Camp;
-    using CyleVio.Data.Arena;
-    using CyleVio.Data.Dice;
 
 #pragma warning disable CS0219
 

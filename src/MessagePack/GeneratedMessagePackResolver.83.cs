@@ -222,6 +222,9 @@ namespace MessagePack
                             reader.Depth--;
                             return ____result;
                         }
+                        private static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[] { 162, 73, 100 };
+                        private static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[] { 164, 78, 97, 109, 101 };
+                        private static global::System.ReadOnlySpan<byte> GetSpan_Uses() => new byte[] { 164, 85, 115, 101, 115 };
                     }
 
                     /// <summary>

@@ -226,14 +226,14 @@ namespace MessagePack
                         case 12:
                           switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                           {
-                              case 6013558299192091984UL: 
+                              case 7020655854159618370UL: 
                                 // Twelve-byte keys: the second word covers the last 4 bytes.
                                 if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 1953722179UL) { goto FAIL; }
                             
                                         result.BaseManaCost = reader.ReadInt32();
                                         continue;
                                     
-                              case 7020655854159618370UL: 
+                              case 6013558299192091984UL: 
                                 if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 1702125940UL) { goto FAIL; }
                             
                                         result.PersistState = reader.ReadBoolean();

@@ -104,6 +104,28 @@ namespace MessagePack
                                 reader.Depth--;
                                 return ____result;
                             }
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.Rooms.Events.SilverMasqueradeEventData value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value == null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(3);
+                                writer.WriteRaw(GetSpan_Rewards());
+                                formatterResolver.GetFormatterWithVerify<System.Collections.Generic.List<global::CyleVio.Data.Rewards.RewardData>>().Serialize(ref writer, value.Rewards, options);
+                                writer.WriteRaw(GetSpan_Description());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                                writer.WriteRaw(GetSpan_Options());
+                                formatterResolver.GetFormatterWithVerify<System.Collections.Generic.List<global::CyleVio.Data.Rooms.EventOptionData>>().Serialize(ref writer, value.Options, options);
+                            }
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Rewards() => new byte[] { 167, 82, 101, 119, 97, 114, 100, 115 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() => new byte[] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 };
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Options() => new byte[] { 167, 79, 112, 116, 105, 111, 110, 115 };
                         }
 
 

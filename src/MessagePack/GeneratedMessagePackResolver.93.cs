@@ -651,37 +651,6 @@ namespace MessagePack {
                 return result;
             }
         }
-
-        internal sealed partial class TreasureStateFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::CyleVio.Data.States.TreasureState>
-        {
-            // PlayerData
-            private static global::System.ReadOnlySpan<byte> GetSpan_PlayerData() { return new byte[1 + 10] { 170, 80, 108, 97, 121, 101, 114, 68, 97, 116, 97 }; }
-            // TreasureViewed
-            private static global::System.ReadOnlySpan<byte> GetSpan_TreasureViewed() { return new byte[1 + 14] { 174, 84, 114, 101, 97, 115, 117, 114, 101, 86, 105, 101, 119, 101, 100 }; }
-            // Treasure
-            private static global::System.ReadOnlySpan<byte> GetSpan_Treasure() { return new byte[1 + 8] { 168, 84, 114, 101, 97, 115, 117, 114, 101 }; }
-
-            /// <summary>
-            /// Writes TreasureState as a three-entry map. Nested PlayerData and TreasureRoomData
-            /// are handed to their own formatters, and a null state becomes nil.
-            /// </summary>
-            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::CyleVio.Data.States.TreasureState value, global::MessagePack.MessagePackSerializerOptions options)
-            {
-                if (value == null)
-                {
-                    writer.WriteNil();
-                    return;
-                }
-
-                var formatterResolver = options.Resolver;
-                // The count must match the three pairs written below.
-                writer.WriteMapHeader(3);
-                writer.WriteRaw(GetSpan_PlayerData()); formatterResolver.GetFormatterWithVerify<global::CyleVio.Data.Entities.PlayerData>().Serialize(ref writer, value.PlayerData, options);
-                // TreasureViewed is written directly by the writer, with no resolver lookup.
-                writer.WriteRaw(GetSpan_TreasureViewed()); writer.Write(value.TreasureViewed);
-                writer.WriteRaw(GetSpan_Treasure()); formatterResolver.GetFormatterWithVerify<global::CyleVio.Data.Rooms.TreasureRoomData>().Serialize(ref writer, value.Treasure, options);
-            }
-        }
 				}
 			}
 		}

@@ -125,6 +125,7 @@ namespace MessagePack
                             reader.Depth--;
                             return result;
                         }
+                        private static global::System.ReadOnlySpan<byte> GetSpan_Damage() => new byte[] { 166, 68, 97, 109, 97, 103, 101 };
                     }
 
                     /// <summary>

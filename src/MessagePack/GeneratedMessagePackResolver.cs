@@ -20,6 +20,267 @@ namespace MessagePack
     {
         private static partial class GeneratedMessagePackResolverGetFormatterHelper
         {
+            private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> closedTypeLookup = new(257)
+            {
+                { typeof(global::CyleVio.EncounterDifficulty?), 0 },
+                { typeof(global::System.Collections.Generic.Dictionary<string, global::System.Byte[]>), 1 },
+                { typeof(global::System.Collections.Generic.Dictionary<global::System.Guid, global::CyleVio.Data.Rooms.EncounterRoomData>), 2 },
+                { typeof(global::System.Collections.Generic.HashSet<string>), 3 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.CardKeyword>), 4 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.DragAndDropModelData>), 5 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Cards.CardData>), 6 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Entities.EnemyData>), 7 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Equipment.EquipmentData>), 8 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Items.ItemData>), 9 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Locations.MapLocationData>), 10 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Progression.ProgressNodeData>), 11 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rewards.RewardData>), 12 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.EncounterRoomData>), 13 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.EventOptionData>), 14 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.EventRoomData>), 15 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.RestRoomData>), 16 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.ShopItemData>), 17 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.ShopRoomData>), 18 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.Rooms.TreasureRoomData>), 19 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.States.RunRecord>), 20 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.States.RunRewardRecord>), 21 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.States.RunRoomRecord>), 22 },
+                { typeof(global::System.Collections.Generic.List<global::CyleVio.Data.TurnActions.WeightedTurnActionData>), 23 },
+                { typeof(global::System.Collections.Generic.List<global::System.Guid>), 24 },
+                { typeof(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::CyleVio.Data.Locations.MapLocationData>>), 25 },
+                { typeof(global::CyleVio.AttackEffectType), 26 },
+                { typeof(global::CyleVio.CardKeyword), 27 },
+                { typeof(global::CyleVio.CardType), 28 },
+                { typeof(global::CyleVio.CharacterClass), 29 },
+                { typeof(global::CyleVio.EncounterDifficulty), 30 },
+                { typeof(global::CyleVio.ParticleLevel), 31 },
+                { typeof(global::CyleVio.ProgressStat), 32 },
+                { typeof(global::CyleVio.RoomType), 33 },
+                { typeof(global::CyleVio.RunOutcome), 34 },
+                { typeof(global::CyleVio.TurnActionId), 35 },
+                { typeof(global::MudBlazor.Color), 37 },
+                { typeof(global::CyleVio.Data.DragAndDropModelData), 39 },
+                { typeof(global::CyleVio.Data.GameplaySettings), 40 },
+                { typeof(global::CyleVio.Data.ThemeSettings), 41 },
+                { typeof(global::CyleVio.Data.Cards.CardData), 42 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.BloodTitheData), 43 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.BloodWardData), 44 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.CrackTheVeilData), 45 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.Defend_DredgecallerData), 46 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.FoldedTouchData), 47 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.FracturedSurgeData), 48 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.MurkwallData), 49 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.SanguineRelayData), 50 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.SpiralInsightData), 51 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.Strike_DredgecallerData), 52 },
+                { typeof(global::CyleVio.Data.Cards.Dredgecaller.WhispersFromBeyondData), 53 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.BindingRootData), 55 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.BloodboundAegisData), 56 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.BloodlettingData), 57 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.BoneBarrierData), 58 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.BoneHarvestData), 59 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.Defend_GravetenderData), 61 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.GraveOfferingData), 63 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.GravePurgeData), 64 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.GraveShieldData), 65 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.GrudgeData), 66 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.HemorrhageData), 67 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.JudgementKnellData), 68 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.LastRitesData), 69 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.RetainStrengthData), 70 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.SacrificialStrengthData), 71 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.SanguineDrainData), 72 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.SolemnWatchData), 73 },
+                { typeof(global::CyleVio.Data.Cards.Gravetender.Strike_GravetenderData), 74 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.AnticipateData), 75 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.CounterstepData), 76 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.FeintData), 78 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.GambitData), 79 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.GuardedSlashData), 80 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.NoxiousSlashData), 81 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.PreciseStrikeData), 82 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.QuickstepSlashData), 83 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.SerratedBladeData), 84 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.ShadowStanceData), 85 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.SiphonVenomData), 86 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.Strike_HollowbladeData), 87 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.ToxicStrikeData), 88 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.VenomEngineData), 89 },
+                { typeof(global::CyleVio.Data.Cards.Hollowblade.WhirlingBladesData), 90 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.CrackedVowData), 91 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.DangerousMomentumData), 92 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.DriftingGuardData), 93 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.EchoBurnData), 94 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.FangedMemoryData), 95 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.FoldEntropyData), 96 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.GhoststepData), 97 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.InfectData), 98 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.LichenCloakData), 99 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.LightningBoltData), 100 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.RecallTheFoldData), 101 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.RecklessSwingData), 102 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.ShedWeaknessData), 103 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.SweepingSlashData), 104 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.TheFoldGivesData), 105 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.TheFoldTakesData), 106 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.ThreadedCutData), 107 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.TraceTheFoldData), 108 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.VigilanceData), 109 },
+                { typeof(global::CyleVio.Data.Cards.Neutral.WoundData), 110 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.ArcaneGuardData), 111 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.CommandingRoarData), 112 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.Defend_OathboundData), 113 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.DisciplineStrikeData), 114 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.FortifiedStandData), 115 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.GreaterRemedyData), 116 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.HammerfallData), 117 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.PunctureStanceData), 118 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.RallyingSlashData), 119 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.SacredRemedyData), 120 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.SanctifiedFocusData), 121 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.ShieldlineAdvanceData), 123 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.SteadfastData), 124 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.StrategicInsightData), 125 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.UnshakenData), 127 },
+                { typeof(global::CyleVio.Data.Cards.Oathbound.ValiantBlowData), 128 },
+                { typeof(global::CyleVio.Data.Entities.EnemyData), 129 },
+                { typeof(global::CyleVio.Data.Entities.EntityData), 130 },
+                { typeof(global::CyleVio.Data.Entities.PlayerData), 131 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.MimicData), 134 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.MushroomLargeData), 135 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.MushroomMagicalData), 136 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.MushroomSmallData), 137 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.RatBruteData), 138 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.RatData), 139 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.RatSneakData), 140 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SeedlingData), 141 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SilverMaskArcherData), 142 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SilverMaskDuelistData), 143 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SilverMaskMercenaryData), 144 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SpindlethornMatronData), 145 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SwampBugData), 146 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SwampBugDefenderData), 147 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SwampBugSpitterData), 148 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.SwampPestData), 149 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.ThiefCutpurseData), 150 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.ThiefData), 151 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.ThiefShadowData), 152 },
+                { typeof(global::CyleVio.Data.Entities.Enemies.TrollBerserkerData), 153 },
+                { typeof(global::CyleVio.Data.Entities.Players.DredgecallerData), 156 },
+                { typeof(global::CyleVio.Data.Entities.Players.GravetenderData), 157 },
+                { typeof(global::CyleVio.Data.Entities.Players.HollowbladeData), 158 },
+                { typeof(global::CyleVio.Data.Entities.Players.OathboundData), 159 },
+                { typeof(global::CyleVio.Data.Equipment.BlightedFocusData), 160 },
+                { typeof(global::CyleVio.Data.Equipment.BloodboundManaclesData), 161 },
+                { typeof(global::CyleVio.Data.Equipment.BloodpriceVambracesData), 162 },
+                { typeof(global::CyleVio.Data.Equipment.CarapaceOfRotData), 163 },
+                { typeof(global::CyleVio.Data.Equipment.ChronoShardData), 164 },
+                { typeof(global::CyleVio.Data.Equipment.CursedDynamoData), 165 },
+                { typeof(global::CyleVio.Data.Equipment.DistilledEchoData), 166 },
+                { typeof(global::CyleVio.Data.Equipment.DragonsEyeSigilData), 167 },
+                { typeof(global::CyleVio.Data.Equipment.DreamScaleAmuletData), 168 },
+                { typeof(global::CyleVio.Data.Equipment.EquipmentData), 169 },
+                { typeof(global::CyleVio.Data.Equipment.GildedChrysalisData), 172 },
+                { typeof(global::CyleVio.Data.Equipment.GuardiansSigilData), 173 },
+                { typeof(global::CyleVio.Data.Equipment.HeartwoodIdolData), 174 },
+                { typeof(global::CyleVio.Data.Equipment.HexedHeartplateData), 175 },
+                { typeof(global::CyleVio.Data.Equipment.HunterTalismanData), 176 },
+                { typeof(global::CyleVio.Data.Equipment.LanternOfTheDeepData), 177 },
+                { typeof(global::CyleVio.Data.Equipment.MirrorBucklerData), 178 },
+                { typeof(global::CyleVio.Data.Equipment.MossCrownedHornData), 181 },
+                { typeof(global::CyleVio.Data.Equipment.MouthpieceFragmentData), 182 },
+                { typeof(global::CyleVio.Data.Equipment.QuestEquipmentData), 183 },
+                { typeof(global::CyleVio.Data.Equipment.QuickflintBundleData), 184 },
+                { typeof(global::CyleVio.Data.Equipment.ReflectiveAmuletData), 185 },
+                { typeof(global::CyleVio.Data.Equipment.ScholarsSealData), 188 },
+                { typeof(global::CyleVio.Data.Equipment.SeedOfTheBloomrootData), 189 },
+                { typeof(global::CyleVio.Data.Equipment.ShroudsporePouchData), 190 },
+                { typeof(global::CyleVio.Data.Equipment.SilentStepBootsData), 191 },
+                { typeof(global::CyleVio.Data.Equipment.SoulAnchorData), 192 },
+                { typeof(global::CyleVio.Data.Equipment.TemporalLoopSashData), 193 },
+                { typeof(global::CyleVio.Data.Equipment.TrollboneBracersData), 194 },
+                { typeof(global::CyleVio.Data.Equipment.TrollboneWardData), 195 },
+                { typeof(global::CyleVio.Data.Equipment.VeilpiercerLensData), 196 },
+                { typeof(global::CyleVio.Data.Items.BandagesData), 200 },
+                { typeof(global::CyleVio.Data.Items.CoffeeData), 201 },
+                { typeof(global::CyleVio.Data.Items.HealingItemData), 202 },
+                { typeof(global::CyleVio.Data.Items.ItemData), 203 },
+                { typeof(global::CyleVio.Data.Items.PressedWinterBloomData), 204 },
+                { typeof(global::CyleVio.Data.Items.ShroudedMistPhialData), 205 },
+                { typeof(global::CyleVio.Data.Items.StewData), 206 },
+                { typeof(global::CyleVio.Data.Items.TeaData), 207 },
+                { typeof(global::CyleVio.Data.Items.ThrowingKnifeData), 208 },
+                { typeof(global::CyleVio.Data.Items.TrollboneStewData), 209 },
+                { typeof(global::CyleVio.Data.Locations.BossLocationData), 210 },
+                { typeof(global::CyleVio.Data.Locations.EliteLocationData), 211 },
+                { typeof(global::CyleVio.Data.Locations.EncounterLocationData), 212 },
+                { typeof(global::CyleVio.Data.Locations.EventLocationData), 213 },
+                { typeof(global::CyleVio.Data.Locations.MapLocationData), 214 },
+                { typeof(global::CyleVio.Data.Locations.RestLocationData), 215 },
+                { typeof(global::CyleVio.Data.Locations.ShopLocationData), 216 },
+                { typeof(global::CyleVio.Data.Locations.TreasureLocationData), 217 },
+                { typeof(global::CyleVio.Data.Progression.ProgressNodeData), 218 },
+                { typeof(global::CyleVio.Data.Rewards.CardRewardData), 219 },
+                { typeof(global::CyleVio.Data.Rewards.CurrencyRewardData), 220 },
+                { typeof(global::CyleVio.Data.Rewards.EquipmentRewardData), 221 },
+                { typeof(global::CyleVio.Data.Rewards.ExperienceRewardData), 222 },
+                { typeof(global::CyleVio.Data.Rewards.HealthRewardData), 223 },
+                { typeof(global::CyleVio.Data.Rewards.ItemRewardData), 224 },
+                { typeof(global::CyleVio.Data.Rewards.MaxHealthRewardData), 225 },
+                { typeof(global::CyleVio.Data.Rewards.RemoveCardRewardData), 226 },
+                { typeof(global::CyleVio.Data.Rewards.RewardData), 227 },
+                { typeof(global::CyleVio.Data.Rewards.SelectRewardData), 228 },
+                { typeof(global::CyleVio.Data.Rooms.EncounterRoomData), 229 },
+                { typeof(global::CyleVio.Data.Rooms.EventOptionData), 230 },
+                { typeof(global::CyleVio.Data.Rooms.EventRoomData), 231 },
+                { typeof(global::CyleVio.Data.Rooms.MapRoomData), 232 },
+                { typeof(global::CyleVio.Data.Rooms.RestRoomData), 233 },
+                { typeof(global::CyleVio.Data.Rooms.RoomData), 234 },
+                { typeof(global::CyleVio.Data.Rooms.ShopItemData), 235 },
+                { typeof(global::CyleVio.Data.Rooms.ShopRoomData), 236 },
+                { typeof(global::CyleVio.Data.Rooms.TreasureRoomData), 237 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.CarnivorousPlantsEncounterData), 238 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.DreamingDragonEncounterData), 239 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.EliteChallengeEncounterData), 240 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.EliteMushroomEncounterData), 241 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.LacunaMawEncounterData), 242 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.LargeMushroomEncounterData), 243 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.MenagerieEncounterData), 244 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.MimicEncounterData), 245 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.MushroomEncounterData), 246 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.RatEncounterData), 247 },
+                { typeof(global::CyleVio.Data.Rooms.Encounters.RatPlagueEncounterData), 248 },
+                { typeof(global::CyleVio.Data.Rooms.Events.SilverMasqueradeEventData), 271 },
+                { typeof(global::CyleVio.Data.Rooms.Events.SoulboundIdolEventData), 272 },
+                { typeof(global::CyleVio.Data.Rooms.Events.StarfallenSeerEventData), 273 },
+                { typeof(global::CyleVio.Data.Rooms.Events.TemporalRiftEventData), 274 },
+                { typeof(global::CyleVio.Data.States.DebugState), 275 },
+                { typeof(global::CyleVio.Data.States.EncounterState), 276 },
+                { typeof(global::CyleVio.Data.States.EventState), 277 },
+                { typeof(global::CyleVio.Data.States.GameState), 278 },
+                { typeof(global::CyleVio.Data.States.MapState), 279 },
+                { typeof(global::CyleVio.Data.States.NemesisState), 280 },
+                { typeof(global::CyleVio.Data.States.RandomState), 281 },
+                { typeof(global::CyleVio.Data.States.RestState), 282 },
+                { typeof(global::CyleVio.Data.States.RunHistoryState), 283 },
+                { typeof(global::CyleVio.Data.States.RunRecord), 284 },
+                { typeof(global::CyleVio.Data.States.RunRewardRecord), 285 },
+                { typeof(global::CyleVio.Data.States.RunRoomRecord), 286 },
+                { typeof(global::CyleVio.Data.States.ShopState), 287 },
+                { typeof(global::CyleVio.Data.States.TimerState), 288 },
+                { typeof(global::CyleVio.Data.TurnActions.InfectAttackData), 303 },
+                { typeof(global::CyleVio.Data.TurnActions.MultiAttackData), 304 },
+                { typeof(global::CyleVio.Data.TurnActions.PoisonAttackData), 305 },
+                { typeof(global::CyleVio.Data.TurnActions.PoisonBurstData), 306 },
+                { typeof(global::CyleVio.Data.TurnActions.RespawnSeedlingsData), 307 },
+                { typeof(global::CyleVio.Data.TurnActions.SapStrikeData), 308 },
+                { typeof(global::CyleVio.Data.TurnActions.StatusActionData), 309 },
+                { typeof(global::CyleVio.Data.TurnActions.TurnActionData), 310 },
+                { typeof(global::CyleVio.Data.TurnActions.UnknownActionData), 311 },
+                { typeof(global::CyleVio.Data.TurnActions.WeightedTurnActionData), 312 },
+                { typeof(global::CyleVio.Models.Cloud.CloudSavePayload), 313 },
+            };
+
             /// <summary>
             /// Maps a runtime type to a new formatter instance for that type, or returns null when
             /// the type is not in the lookup. Each call builds a fresh formatter, so a caller that
@@ -83,7 +344,7 @@ namespace MessagePack
                         // inside the outer array, so an empty inner list is an empty array, not a
                         // missing entry.
                         case 25: return new global::MessagePack.Formatters.ListFormatter<global::System.Collections.Generic.List<global::CyleVio.Data.Locations.MapLocationData>>();
-                        // Cases 26 to 36 build formatters that sit directly in the CyleVio
+                        // Cases 26 to 35 build formatters that sit directly in the CyleVio
                         // namespaces rather than under GeneratedMessagePackResolver. Each of these
                         // type names matches an enum or type of the game, and these formatters
                         // handle those types.
@@ -97,14 +358,12 @@ namespace MessagePack
                         case 33: return new CyleVio.RoomTypeFormatter();
                         case 34: return new CyleVio.RunOutcomeFormatter();
                         case 35: return new CyleVio.TurnActionIdFormatter();
-                        case 36: return new CyleVio.Data.Equipment.QuestObjectiveTypeFormatter();
                         // This formatter is for a type from the MudBlazor library, so that type
                         // can be stored inside the settings data.
                         case 37: return new GeneratedMessagePackResolver.MudBlazor.ColorFormatter();
                         // From here on, every formatter is nested under
                         // GeneratedMessagePackResolver in a namespace that mirrors the namespace
                         // of its data type.
-                        case 38: return new GeneratedMessagePackResolver.CyleVio.Data.AudioSettingsFormatter();
                         case 39: return new GeneratedMessagePackResolver.CyleVio.Data.DragAndDropModelDataFormatter();
                         case 40: return new GeneratedMessagePackResolver.CyleVio.Data.GameplaySettingsFormatter();
                         case 41: return new GeneratedMessagePackResolver.CyleVio.Data.ThemeSettingsFormatter();
@@ -123,15 +382,12 @@ namespace MessagePack
                         case 51: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Dredgecaller.SpiralInsightDataFormatter();
                         case 52: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Dredgecaller.Strike_DredgecallerDataFormatter();
                         case 53: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Dredgecaller.WhispersFromBeyondDataFormatter();
-                        case 54: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Dredgecaller.WhispersOfTheFoldDataFormatter();
                         case 55: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BindingRootDataFormatter();
                         case 56: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BloodboundAegisDataFormatter();
                         case 57: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BloodlettingDataFormatter();
                         case 58: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BoneBarrierDataFormatter();
                         case 59: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BoneHarvestDataFormatter();
-                        case 60: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.BurialRitesDataFormatter();
                         case 61: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.Defend_GravetenderDataFormatter();
-                        case 62: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.EternalPatienceDataFormatter();
                         case 63: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.GraveOfferingDataFormatter();
                         case 64: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.GravePurgeDataFormatter();
                         case 65: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.GraveShieldDataFormatter();
@@ -146,7 +402,6 @@ namespace MessagePack
                         case 74: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Gravetender.Strike_GravetenderDataFormatter();
                         case 75: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.AnticipateDataFormatter();
                         case 76: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.CounterstepDataFormatter();
-                        case 77: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.Defend_HollowbladeDataFormatter();
                         case 78: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.FeintDataFormatter();
                         case 79: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.GambitDataFormatter();
                         case 80: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Hollowblade.GuardedSlashDataFormatter();
@@ -193,18 +448,14 @@ namespace MessagePack
                         case 119: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.RallyingSlashDataFormatter();
                         case 120: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.SacredRemedyDataFormatter();
                         case 121: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.SanctifiedFocusDataFormatter();
-                        case 122: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.ShieldCohortDataFormatter();
                         case 123: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.ShieldlineAdvanceDataFormatter();
                         case 124: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.SteadfastDataFormatter();
                         case 125: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.StrategicInsightDataFormatter();
-                        case 126: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.Strike_OathboundDataFormatter();
                         case 127: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.UnshakenDataFormatter();
                         case 128: return new GeneratedMessagePackResolver.CyleVio.Data.Cards.Oathbound.ValiantBlowDataFormatter();
                         case 129: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.EnemyDataFormatter();
                         case 130: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.EntityDataFormatter();
                         case 131: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.PlayerDataFormatter();
-                        case 132: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.DragonDataFormatter();
-                        case 133: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.LacunaMawDataFormatter();
                         case 134: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.MimicDataFormatter();
                         case 135: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.MushroomLargeDataFormatter();
                         // EquipmentDataFormatter serves the EquipmentData base type. It sits in
@@ -230,8 +481,6 @@ namespace MessagePack
                         case 151: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.ThiefDataFormatter();
                         case 152: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.ThiefShadowDataFormatter();
                         case 153: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.TrollBerserkerDataFormatter();
-                        case 154: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.TrollDataFormatter();
-                        case 155: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Enemies.TrollShamanDataFormatter();
                         case 156: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Players.DredgecallerDataFormatter();
                         case 157: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Players.GravetenderDataFormatter();
                         case 158: return new GeneratedMessagePackResolver.CyleVio.Data.Entities.Players.HollowbladeDataFormatter();
@@ -248,8 +497,6 @@ namespace MessagePack
                         // HealingItemData and ItemData each have a formatter of their own, next to
                         // the formatters for the concrete items.
                         case 169: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.EquipmentDataFormatter();
-                        case 170: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.FerocityWarclawsDataFormatter();
-                        case 171: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.FragmentedOrbDataFormatter();
                         case 172: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.GildedChrysalisDataFormatter();
                         case 173: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.GuardiansSigilDataFormatter();
                         case 174: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.HeartwoodIdolDataFormatter();
@@ -257,8 +504,6 @@ namespace MessagePack
                         case 176: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.HunterTalismanDataFormatter();
                         case 177: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.LanternOfTheDeepDataFormatter();
                         case 178: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.MirrorBucklerDataFormatter();
-                        case 179: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.MistwalkerCloakDataFormatter();
-                        case 180: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.MomentumGreavesDataFormatter();
                         // MapLocationDataFormatter serves the MapLocationData element type of the
                         // lists at cases 10 and 25.
                         case 181: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.MossCrownedHornDataFormatter();
@@ -268,8 +513,6 @@ namespace MessagePack
                         // This formatter serves the elements of the ProgressNodeData list at case
                         // 11.
                         case 185: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.ReflectiveAmuletDataFormatter();
-                        case 186: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.RootwovenBandDataFormatter();
-                        case 187: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.SanguinaryIdolDataFormatter();
                         case 188: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.ScholarsSealDataFormatter();
                         case 189: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.SeedOfTheBloomrootDataFormatter();
                         case 190: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.ShroudsporePouchDataFormatter();
@@ -281,11 +524,8 @@ namespace MessagePack
                         case 194: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.TrollboneBracersDataFormatter();
                         case 195: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.TrollboneWardDataFormatter();
                         case 196: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.VeilpiercerLensDataFormatter();
-                        case 197: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.WeightOfRitualDataFormatter();
-                        case 198: return new GeneratedMessagePackResolver.CyleVio.Data.Equipment.WornSignetDataFormatter();
                         // MapRoomData and RoomData have their own formatters, separate from the
                         // formatters for each concrete room type.
-                        case 199: return new GeneratedMessagePackResolver.CyleVio.Data.Items.AntivenomDataFormatter();
                         case 200: return new GeneratedMessagePackResolver.CyleVio.Data.Items.BandagesDataFormatter();
                         case 201: return new GeneratedMessagePackResolver.CyleVio.Data.Items.CoffeeDataFormatter();
                         case 202: return new GeneratedMessagePackResolver.CyleVio.Data.Items.HealingItemDataFormatter();
@@ -339,30 +579,8 @@ namespace MessagePack
                         case 246: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.MushroomEncounterDataFormatter();
                         case 247: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.RatEncounterDataFormatter();
                         case 248: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.RatPlagueEncounterDataFormatter();
-                        case 249: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SilverMasksEncounterDataFormatter();
-                        case 250: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SpindlethornMatronEncounterDataFormatter();
                         // The formatters for RunRecord, RunRewardRecord and RunRoomRecord serve
                         // the element types of the lists at cases 20, 21 and 22.
-                        case 251: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SpindlethornSeedlingEncounterDataFormatter();
-                        case 252: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SwampBugEncounterDataFormatter();
-                        case 253: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SwampPestEncounterDataFormatter();
-                        case 254: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SwampShellEncounterDataFormatter();
-                        case 255: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SwampSpitterEncounterDataFormatter();
-                        case 256: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.SwampSwarmEncounterDataFormatter();
-                        case 257: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.ThievesGuildEncounterDataFormatter();
-                        case 258: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.TrollBerserkerEliteEncounterDataFormatter();
-                        case 259: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.TrollBossEncounterDataFormatter();
-                        case 260: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.TrollEncounterDataFormatter();
-                        case 261: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Encounters.TrollInfestationEncounterDataFormatter();
-                        case 262: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.CollapsedTunnelEventDataFormatter();
-                        case 263: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.DreamingDragonEventDataFormatter();
-                        case 264: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.DuskwardPilgrimsEventDataFormatter();
-                        case 265: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.LanternFestivalEventDataFormatter();
-                        case 266: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.MireOfferingEventDataFormatter();
-                        case 267: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.MysteryFountainEventDataFormatter();
-                        case 268: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.QuietenedVeilEventDataFormatter();
-                        case 269: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.RatPlagueEventDataFormatter();
-                        case 270: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.ShroudedGuideEventDataFormatter();
                         case 271: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.SilverMasqueradeEventDataFormatter();
                         case 272: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.SoulboundIdolEventDataFormatter();
                         case 273: return new GeneratedMessagePackResolver.CyleVio.Data.Rooms.Events.StarfallenSeerEventDataFormatter();
@@ -387,20 +605,6 @@ namespace MessagePack
                         case 286: return new GeneratedMessagePackResolver.CyleVio.Data.States.RunRoomRecordFormatter();
                         case 287: return new GeneratedMessagePackResolver.CyleVio.Data.States.ShopStateFormatter();
                         case 288: return new GeneratedMessagePackResolver.CyleVio.Data.States.TimerStateFormatter();
-                        case 289: return new GeneratedMessagePackResolver.CyleVio.Data.States.TreasureStateFormatter();
-                        case 290: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.ApplyFrailDataFormatter();
-                        case 291: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.ApplyVulnerableDataFormatter();
-                        case 292: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.ApplyWeakDataFormatter();
-                        case 293: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.AttackActionDataFormatter();
-                        case 294: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.AttackDataFormatter();
-                        case 295: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.AttackGuardDataFormatter();
-                        case 296: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.BerserkerStrikeDataFormatter();
-                        case 297: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.BlockReflectDataFormatter();
-                        case 298: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.BuffActionDataFormatter();
-                        case 299: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.DebuffActionDataFormatter();
-                        case 300: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.FrailAttackDataFormatter();
-                        case 301: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.GuardAttackDataFormatter();
-                        case 302: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.GuardDataFormatter();
                         case 303: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.InfectAttackDataFormatter();
                         case 304: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.MultiAttackDataFormatter();
                         case 305: return new GeneratedMessagePackResolver.CyleVio.Data.TurnActions.PoisonAttackDataFormatter();

@@ -6,15 +6,8 @@ using global::MessagePack;
 using global::CyleVio.Data.Entities.Players;
 using global::CyleVio.Data.Cards;
 using global::CyleVio.Data;
-using global::CyleVio.Data.Equipment.Weapons;
-using global::CyleVio.Data.Factions;
-using global::CyleVio.Data.Enemies;
 using global::CyleVio.Data.Locations;
 using global::MudBlazor;
-using global::CyleVio.Data.Powers;
-using global::CyleVio.Data.Enemies.Modifiers;
-using global::CyleVio.Data.Achievements;
-using global::CyleVio.Data.Equipment.Armors;
 using global::CyleVio.Data.Items;
 
 #pragma warning restore 105

@@ -1,4 +1,3 @@
-using CyleVio.Interfaces.StatusEffects;
 using CyleVio.Interfaces;
 using Microsoft.AspNetCore.Components.Rendering;
 

@@ -47,7 +47,7 @@ public abstract class RoomBase : ComponentBase, IRefreshable, IDisposable
         // this room; Dispose removes it.
         RenderService.RegisterRefreshable(this);
 
-        await GameplayService.DelayStatic();
+        await GameplayService.DelayStatic(250);
 
         // The transition ends only after the static delay has elapsed.
         await MapService.EndRoomTransition();

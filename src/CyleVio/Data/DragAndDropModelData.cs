@@ -17,7 +17,7 @@ namespace CyleVio.Data
         /// <summary>
         /// Defaults to the deck as the starting location.
         /// </summary>
-        public virtual string Location { get; set; } = nameof(Deck);
+        public virtual string Location { get; set; } = "Deck";
         /// <summary>
         /// Default icon is SVG path markup, shown when no other icon is set.
         /// </summary>

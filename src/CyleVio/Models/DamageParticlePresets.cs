@@ -1,5 +1,4 @@
 using CyleVio.Models;
-using CyleVio.Services.Particle;
 
 namespace CyleVio.Models;
 

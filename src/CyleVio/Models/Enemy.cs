@@ -11,9 +11,16 @@ using MudBlazor;
 
 namespace CyleVio.Models;
 
-public abstract class Enemy(EnemyData data)
-	: Entity<EnemyData>(data), IEnemy, IResolveCombatStarted
+public abstract class Enemy
+	: Entity<EnemyData>, IEnemy, IResolveCombatStarted
 {
+	protected Enemy(EnemyData data) : base(data)
+	{
+		Posture = MaxPosture;
+		WeightedStartingMoveset = data.StartingActions.Select(a => new WeightedTurnAction(a, this)).ToList();
+		WeightedMoveset = data.Actions.Select(a => new WeightedTurnAction(a, this)).ToList();
+	}
+
 	public bool Enhanced { get; private set; }
 	public int Experience => Data.Experience;
 	public int TurnCount { get; private set; }

@@ -14,7 +14,7 @@ using CyleVio.Services;
 namespace CyleVio.Models;
 
 
-public abstract class Entity<TData> : DragAndDropModel<TData>, IEntity
+public abstract class Entity<TData>(TData data) : DragAndDropModel<TData>(data), IEntity
 where TData : EntityData
 {
     public int MaxHealth

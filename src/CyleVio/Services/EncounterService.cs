@@ -1,3 +1,4 @@
+using Blazored.LocalStorage;
 using MudBlazor;
 using System.Collections.ObjectModel;
 using System.Threading;
@@ -21,6 +22,11 @@ namespace CyleVio.Services
     public class EncounterService : StateService<EncounterState>, IEncounterService
     {
         private IEncounterContext _context;
+
+        public EncounterService(ILocalStorageService localStorage, IEncounterContext context) : base(localStorage)
+        {
+            _context = context;
+        }
 
         public required IPlayer Player { get; set; }
         public List<IDragAndDropModel> Models { get; set; } = [];
@@ -105,7 +111,7 @@ namespace CyleVio.Services
             Player.DamageTakenThisCombat = 0;
             // Per-turn health counters exist only on the concrete Player and must start at zero
             // each combat.
-            if (Player is CyleVio.Models.Player concretePlayer)
+            if (Player is CyleVio.Models.Entities.Player concretePlayer)
             {
                 concretePlayer.HealthSpentThisTurn = 0;
                 concretePlayer.HealthSpentLastTurn = 0;
@@ -380,7 +386,7 @@ namespace CyleVio.Services
                 {
                     Player.SpendEnergy(playedCard.EnergyCost);
                     Player.SpendMana(playedCard.ManaCost);
-                    foreach (var card in State.PlayerData.Equipment.OfType<IResolveCardPlayed>())
+                    foreach (var card in Player.Equipment.OfType<IResolveCardPlayed>())
                         await card.OnCardPlayed(playedCard, Player, this);
                     Player.CardsPlayedThisTurn++;
                     Player.CardsPlayedThisCombat++;

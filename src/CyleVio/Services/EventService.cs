@@ -17,6 +17,12 @@ public class EventService : StateService<Data.States.EventState>, IEventService
     private IEventContext context;
     private readonly ITimerService timer;
 
+    public EventService(ILocalStorageService localStorage, IEventContext context, ITimerService timer) : base(localStorage)
+    {
+        this.context = context;
+        this.timer = timer;
+    }
+
     /// <inheritdoc/>
     public required IPlayer Player { get; set; }
 

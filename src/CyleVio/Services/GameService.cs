@@ -1,3 +1,6 @@
+using Blazored.LocalStorage;
+using CyleVio.Constants;
+using CyleVio.Data;
 using CyleVio.Data.Entities;
 using CyleVio.Data.States;
 using CyleVio.Extensions;
@@ -24,7 +27,7 @@ public class GameService : StateService<GameState>
 	/// <summary>
 	/// Gets or sets the current page for the game.
 	/// </summary>
-	public PageIdentifier CurrentPage { get; set; } = PageIdentifier.Map;
+	public PageIdentifier CurrentPage { get; set; } = PageIdentifier.MainMenu;
 
 	/// <summary>
 	/// Gets a value indicating whether the loaded save version differs from the
@@ -42,6 +45,12 @@ public class GameService : StateService<GameState>
 
 	private IGameContext context;
 	private readonly ITimerService timer;
+
+	public GameService(ILocalStorageService localStorage, IGameContext context, ITimerService timer) : base(localStorage)
+	{
+		this.context = context;
+		this.timer = timer;
+	}
 
 	/// <summary>
 	/// Seeds the game with rooms for demonstration purposes.

@@ -1,3 +1,4 @@
+using Blazored.LocalStorage;
 using CyleVio.Components;
 using CyleVio.Data.Entities;
 using CyleVio.Data.Locations;
@@ -22,6 +23,12 @@ public class MapService : StateService<MapState>, IMapService
 {
     private IMapContext _context;
     private readonly ITimerService _timer;
+
+    public MapService(ILocalStorageService localStorage, IMapContext context, ITimerService timer) : base(localStorage)
+    {
+        _context = context;
+        _timer = timer;
+    }
 
     public const int GridWidth = 7;
     public const int Paths = 4;

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 
 using CyleVio.Interfaces.Services;
 using CyleVio.Models.Configuration;
-using CyleVio.Models.Multiplayer;
 using CyleVio.Utils;
 
 using Microsoft.Extensions.Options;

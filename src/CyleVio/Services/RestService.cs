@@ -1,3 +1,4 @@
+using Blazored.LocalStorage;
 using CyleVio.Data.Entities;
 using CyleVio.Data.States;
 using CyleVio.Interfaces;
@@ -11,6 +12,11 @@ namespace CyleVio.Services;
 public class RestService : StateService<RestState>, IRestService
 {
     private IRestContext _restContext = null!;
+
+    public RestService(ILocalStorageService localStorage, IRestContext restContext) : base(localStorage)
+    {
+        _restContext = restContext;
+    }
 
     public required IPlayer Player { get; set; }
 

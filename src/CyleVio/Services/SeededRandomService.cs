@@ -114,12 +114,18 @@ public class SeededRandomService
         }
     }
 
+    public override Task SaveAsync()
+    {
+        State.Offset = rn;
+        return base.SaveAsync();
+    }
+
     /// <summary>
     /// Cost grows linearly with newOffset, because the generator is stepped one value at a time.
     /// </summary>
     public Task RestoreState(ulong seed, ulong newOffset)
     {
-        pcg = Pcg32.Create(seed, newOffset);
+        pcg = Pcg32.Create(seed, 0);
 
         // Each replay step draws one 32-bit value, which matches only counters bumped by single
         // 32-bit draws; NextDouble and range draws may consume a different amount.

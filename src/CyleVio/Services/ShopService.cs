@@ -21,6 +21,11 @@ public partial class ShopService
 {
     private IShopContext _context;
 
+    public ShopService(ILocalStorageService localStorage, IShopContext context) : base(localStorage)
+    {
+        _context = context;
+    }
+
     // Current active room
     private ShopRoom? room;
     

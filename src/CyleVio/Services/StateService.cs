@@ -14,6 +14,12 @@ public abstract partial class StateService<T>
 {
     private ILocalStorageService _localStorage;
 
+    protected StateService(ILocalStorageService localStorage)
+    {
+        _localStorage = localStorage;
+        ResetState();
+    }
+
     /// <summary>
     /// Gets the storage key.
     /// </summary>

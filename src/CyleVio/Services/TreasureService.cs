@@ -1,5 +1,6 @@
 namespace CyleVio.Services;
 
+using Blazored.LocalStorage;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Interfaces.Services.Contexts;
@@ -13,6 +14,11 @@ using StateData = Data.States.TreasureState;
 public class TreasureService : StateService<StateData>, ITreasureService
 {
     private ITreasureContext treasureContext;
+
+    public TreasureService(ILocalStorageService localStorage, ITreasureContext treasureContext) : base(localStorage)
+    {
+        this.treasureContext = treasureContext;
+    }
 
     public required IPlayer Player { get; set; }
 

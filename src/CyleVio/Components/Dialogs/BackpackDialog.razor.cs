@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using MudBlazor;
-using CyleVio.Components.Tooltips;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 

@@ -1,5 +1,7 @@
-using CyleVio.Enums;
+using CyleVio.Components.Dialogs;
+using CyleVio.Constants;
 using CyleVio.Extensions;
+using CyleVio.Factories;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models;
@@ -11,8 +13,6 @@ using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 
 using MudBlazor;
-
-using Skill = CyleVio.Models.Skill;
 
 namespace CyleVio.Components.Rooms;
 
@@ -27,6 +27,8 @@ public class Encounter : RoomBase
     [Inject] public IGameService GameService { get; set; } = null!;
 
     [Inject] public IGameplayService GameplayService { get; set; } = null!;
+
+    [Inject] public IRunHistoryService RunHistoryService { get; set; } = null!;
 
     [Inject] public IJSRuntime JS { get; set; } = null!;
 
@@ -61,6 +63,7 @@ public class Encounter : RoomBase
         // The board is rendered once before combat starts; with no encounter the phase goes
         // straight to CombatEnded and only the Leave button is shown.
         await RenderService.DeferredRefreshAsync();
+        EncounterService.CombatEnded += OnCombatEnded;
         // Start the combat sequence
         if (EncounterService.State.Encounter is not null)
             await EncounterService.StartCombat();
@@ -74,6 +77,59 @@ public class Encounter : RoomBase
         // when the map loads.
         await GameService.ReconcilePlayerState(EncounterService.Player);
         await base.ReturnToMap();
+    }
+
+    public override void Dispose()
+    {
+        EncounterService.CombatEnded -= OnCombatEnded;
+        base.Dispose();
+    }
+
+    /// <summary>
+    /// A won fight opens the room's rewards (its data rewards plus the loot enemies dropped); the
+    /// boss completes the run as a victory; a lost fight (recorded by the player's death) ends the run.
+    /// </summary>
+    private async Task OnCombatEnded(bool won)
+    {
+        if (!won)
+        {
+            await EndRunAsync<GameOverDialog>();
+            return;
+        }
+
+        if (MapService.CurrentLocation?.Data.RoomType == RoomType.Boss)
+        {
+            await GameService.ReconcilePlayerState(EncounterService.Player);
+            await RunHistoryService.CompleteRunAsync(RunOutcome.Victory, GameService.State.PlayerData);
+            await EndRunAsync<VictoryDialog>();
+            return;
+        }
+
+        var room = MapService.CurrentRoom;
+        room.Rewards = room.Data.Rewards.Select(RewardFactory.Create).Concat(room.Rewards).ToList();
+        var parameters = new DialogParameters<RewardDialog>
+        {
+            { x => x.Player, EncounterService.Player },
+            { x => x.Rewards, room.Rewards },
+            { x => x.Room, room },
+            { x => x.ButtonText, "Confirm" },
+            { x => x.Color, Color.Success }
+        };
+        await DialogService.ShowAsync<RewardDialog>("Rewards", parameters, new DialogOptions { MaxWidth = MaxWidth.Small });
+    }
+
+    /// <summary>
+    /// Play Again leads to the character select of a new run, which starts from the map.
+    /// </summary>
+    private async Task EndRunAsync<TDialog>() where TDialog : IComponent
+    {
+        var dialog = await DialogService.ShowAsync<TDialog>(string.Empty, new DialogOptions { BackdropClick = false, CloseOnEscapeKey = false });
+        if (await dialog.Result is { Canceled: false })
+        {
+            GameService.CurrentPage = PageIdentifier.CharacterSelect;
+            await MapService.ReturnToMap();
+            await MapService.EndRoomTransition();
+        }
     }
 
     public async Task CloneModel(MudDragAndDropItemTransaction<IDragAndDropModel> transaction)

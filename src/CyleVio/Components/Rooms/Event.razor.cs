@@ -47,7 +47,7 @@ public partial class Event : RoomBase {
         // The player built from that data is written back so event state and player share the same
         // data object.
         EventService.Player = await GameService.InitializePlayerState(EventService.State.PlayerData);
-        if (EventService.Player is Models.Player player) {
+        if (EventService.Player is Player player) {
             EventService.State.PlayerData = player.Data;
         }
 

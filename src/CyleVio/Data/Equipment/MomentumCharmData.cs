@@ -1,4 +1,3 @@
-using CyleVio.Data.Status;
 using MessagePack;
 
 namespace CyleVio.Data.Equipment;

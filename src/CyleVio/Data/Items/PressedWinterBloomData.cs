@@ -12,4 +12,10 @@ public class PressedWinterBloomData : ItemData
     /// Amount to heal
     /// </summary>
     public int HealAmount { get; set; } = 4;
+
+    public PressedWinterBloomData()
+    {
+        Name = "Pressed Winter Bloom";
+        Description = "Heal 4 Health.";
+    }
 }

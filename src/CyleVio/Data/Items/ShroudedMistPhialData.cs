@@ -8,4 +8,9 @@ namespace CyleVio.Data.Items;
 [MessagePackObject(true)]
 public class ShroudedMistPhialData : ItemData
 {
+    public ShroudedMistPhialData()
+    {
+        Name = "Shrouded Mist Phial";
+        Description = "Gain 5 Block.";
+    }
 }

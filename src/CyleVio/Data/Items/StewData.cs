@@ -8,4 +8,9 @@ namespace CyleVio.Data.Items;
 [MessagePackObject(true)]
 public class StewData : ItemData
 {
+    public StewData()
+    {
+        Name = "Stew";
+        Description = "Gain 2 Energy.";
+    }
 }

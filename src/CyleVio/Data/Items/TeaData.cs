@@ -8,4 +8,9 @@ namespace CyleVio.Data.Items;
 [MessagePackObject(true)]
 public class TeaData : ItemData
 {
+    public TeaData()
+    {
+        Name = "Tea";
+        Description = "Heal 5 Health.";
+    }
 }

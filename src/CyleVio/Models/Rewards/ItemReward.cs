@@ -1,5 +1,6 @@
 using CyleVio.Data;
 using CyleVio.Data.Rewards;
+using CyleVio.Factories;
 using CyleVio.Interfaces;
 using MudBlazor;
 
@@ -26,9 +27,9 @@ public class ItemReward(ItemRewardData data): Reward<ItemRewardData>(data)
     /// <inheritdoc />
     public override async Task<bool> Collect(IPlayer player, DragAndDropModelData? modelData = null, CancellationToken token = default)
     {
-        // Each collection wraps the item data in a new Item, so repeated claims give separate
+        // Each collection builds a new item model from the data, so repeated claims give separate
         // inventory entries.
-        var item = new Item(Data.ItemData);
+        var item = ItemFactory.Create(Data.ItemData);
         player.Inventory.Add(item);
         // Always succeeds; no inventory limit is checked here.
         return await Task.FromResult(true);

@@ -6,7 +6,6 @@ using CyleVio.Interfaces.Services.Contexts;
 using Microsoft.Extensions.DependencyInjection;
 using Serilog;
 using System;
-using Group = Models.Battlers.Group;
 
 /// <summary>
 /// Provides access to game services during an active <see cref="Group"/>

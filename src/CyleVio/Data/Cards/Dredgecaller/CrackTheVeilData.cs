@@ -1,8 +1,5 @@
 using CyleVio.Services;
 
-using Player = CyleVio.Services.Player;
-using TurnState = CyleVio.Services.TurnState;
-using Random = CyleVio.Services.Random;
 using static CyleVio.Data.Cards.CardHelpers;
 
 namespace CyleVio.Data.Cards.Dredgecaller;

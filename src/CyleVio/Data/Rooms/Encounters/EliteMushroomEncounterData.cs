@@ -3,10 +3,7 @@ using MessagePack;
 
 namespace CyleVio.Data.Rooms.Encounters;
 
-/// <summary>
-/// ignoreOnError lets a saved run still load when a member of this room fails to deserialize.
-/// </summary>
-[MessagePackObject(ignoreOnError: true)]
+[MessagePackObject(true)]
 public class EliteMushroomEncounterData : EliteChallengeEncounterData
 {
     public EliteMushroomEncounterData()

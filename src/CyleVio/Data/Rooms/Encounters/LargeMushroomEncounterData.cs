@@ -5,7 +5,7 @@ using MessagePack;
 
 namespace CyleVio.Data.Rooms.Encounters;
 
-[MessagePackObject(ignoreOnError: true)]
+[MessagePackObject(true)]
 public class LargeMushroomEncounterData : EncounterRoomData
 {
     public LargeMushroomEncounterData()

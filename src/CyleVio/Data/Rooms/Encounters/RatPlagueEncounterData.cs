@@ -4,7 +4,7 @@ using MessagePack;
 
 namespace CyleVio.Data.Rooms.Encounters;
 
-[MessagePackObject(ignoreOnError: true)]
+[MessagePackObject(true)]
 public class RatPlagueEncounterData : EncounterRoomData
 {
     public RatPlagueEncounterData()

@@ -7,7 +7,7 @@ using MessagePack;
 
 namespace CyleVio.Data.Rooms.Encounters;
 
-[MessagePackObject(ignoreOnError: true)]
+[MessagePackObject(true)]
 public class SpindlethornMatronEncounterData : EncounterRoomData
 {
     public SpindlethornMatronEncounterData()

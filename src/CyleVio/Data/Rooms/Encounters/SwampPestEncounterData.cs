@@ -3,7 +3,7 @@ using MessagePack;
 
 namespace CyleVio.Data.Rooms.Encounters;
 
-[MessagePackObject(ignoreOnError: true)]
+[MessagePackObject(true)]
 public class SwampPestEncounterData : EncounterRoomData
 {
     public SwampPestEncounterData()

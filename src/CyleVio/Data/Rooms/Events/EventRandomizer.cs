@@ -33,9 +33,8 @@ public static class EventRandomizer
                     cardReward.CardData = CyleVio.Utils.RoomDataGenerator.GetRandomCard(random, playerType, CardRewardType.Event);
                     break;
                 case EquipmentRewardData equipmentReward when equipmentReward.ShouldRandomize:
-                    // Uncommon gear is excluded, so randomized event equipment comes only from the
-                    // lower rarity pool.
-                    equipmentReward.EquipmentData = CyleVio.Utils.RoomDataGenerator.GetRandomEquipment(random, playerType, includeUncommon: false);
+                    // Rolled with the ordinary (non-treasure) rarity weights.
+                    equipmentReward.EquipmentData = CyleVio.Utils.RoomDataGenerator.GetRandomEquipment(random, playerType, fromTreasure: false);
                     break;
             }
         }

@@ -12,9 +12,9 @@ namespace CyleVio.Models.Cards.Dredgecaller
     /// turn.
     /// </summary>
     [FactoryType(typeof(SanguineRelayData))]
-    public class SanguineRelay : RitualCard
+    public class SanguineRelay(SanguineRelayData data) : RitualCard(data)
     {
-        private SanguineRelayData _data;
+        private SanguineRelayData _data = data;
         private int _triggersRemaining;
 
         public override Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)

@@ -1,7 +1,6 @@
 using CyleVio.Attributes;
 using CyleVio.Data.Cards.Dredgecaller;
 using CyleVio.Data.Cards.Neutral;
-using CyleVio.Entities;
 using CyleVio.Factories;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
@@ -57,6 +56,7 @@ namespace CyleVio.Models.Cards.Dredgecaller
             }
 
             playerEntity.Hand.Add(selected);
+            encounter.Models.Add(selected);
             // At the end of the turn the chosen card goes back to its base cost. The zero cost
             // lasts only for the turn it was added.
             playerEntity.EndTurnEffects.Add(_ =>

@@ -7,9 +7,9 @@ using CyleVio.Models.Behaviors;
 namespace CyleVio.Models.Cards.Gravetender;
 
 [FactoryType(typeof(BloodboundAegisData))]
-public class BloodboundAegis : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
+public class BloodboundAegis(BloodboundAegisData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable
 {
-    private readonly BloodboundAegisData _data;
+    private readonly BloodboundAegisData _data = data;
 
     public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
     {

@@ -8,9 +8,9 @@ using CyleVio.Models.Cards.Neutral;
 namespace CyleVio.Models.Cards.Gravetender;
 
 [FactoryType(typeof(BoneHarvestData))]
-public class BoneHarvest : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
+public class BoneHarvest(BoneHarvestData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable
 {
-    private readonly BoneHarvestData _data;
+    private readonly BoneHarvestData _data = data;
 
     public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
     {

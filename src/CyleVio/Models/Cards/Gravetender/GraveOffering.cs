@@ -28,7 +28,7 @@ namespace CyleVio.Models.Cards.Gravetender
             player.Health = healthGain;
 
             var healText = DamageParticlePresets.Create(player.Id.ToString(), $"+{4}", new Rgba(0.2, 0.8, 0.2, 1.0));
-            var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, targetId: player.Id.ToString());
+            var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, player.Id.ToString());
             await encounter.Context.Particle.CreateParticleEmitter(particle);
 
             await encounter.Context.Particle.CreateParticleEmitter(healText);

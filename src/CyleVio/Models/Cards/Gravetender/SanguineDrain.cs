@@ -42,7 +42,7 @@ namespace CyleVio.Models.Cards.Gravetender
             player.Health = healthGain;
 
             var healText = DamageParticlePresets.Create(player.Id.ToString(), $"+{healAmount}", new Rgba(0.2, 0.8, 0.2, 1.0));
-            var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, targetId: player.Id.ToString());
+            var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, player.Id.ToString());
             // The emitters are not awaited because this override is synchronous.
             encounter.Context.Particle.CreateParticleEmitter(particle);
 

@@ -11,9 +11,9 @@ namespace CyleVio.Models.Cards.Hollowblade;
 /// hit.
 /// </summary>
 [FactoryType(typeof(ShadowStanceData))]
-public class ShadowStance : SkillCard, IPlayerTargetable, IDiscardable, IDraggable, IRetainable
+public class ShadowStance(ShadowStanceData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable, IRetainable
 {
-    private readonly ShadowStanceData _data;
+    private readonly ShadowStanceData _data = data;
     private int _charges;
 
     public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)

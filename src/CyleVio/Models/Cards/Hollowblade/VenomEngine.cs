@@ -7,9 +7,9 @@ using CyleVio.Models.Behaviors;
 namespace CyleVio.Models.Cards.Hollowblade;
 
 [FactoryType(typeof(VenomEngineData))]
-public class VenomEngine : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
+public class VenomEngine(VenomEngineData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable
 {
-    private readonly VenomEngineData _data;
+    private readonly VenomEngineData _data = data;
 
     public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
     {

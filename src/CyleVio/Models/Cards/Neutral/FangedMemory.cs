@@ -1,13 +1,9 @@
 using CyleVio.Attributes;
 using CyleVio.Data;
 using CyleVio.Data.Cards.Neutral;
-using CyleVio.Helpers;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Actions;
-using CyleVio.Models.Actions.Routines;
-using CyleVio.Models.Effects.Conditional;
 using System;
 using System.Threading.Tasks;
 

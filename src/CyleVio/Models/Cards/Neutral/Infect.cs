@@ -4,8 +4,6 @@ using CyleVio.Data.Cards.Neutral;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Actions;
-using CyleVio.Models.Actions.Routines;
 
 namespace CyleVio.Models.Cards.Neutral
 {

@@ -6,7 +6,6 @@ using CyleVio.Interfaces.Services;
 using CyleVio.Interfaces;
 using CyleVio.Data.Cards.Neutral;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Actions;
 
 namespace CyleVio.Models.Cards.Neutral
 {

@@ -1,13 +1,9 @@
 using CyleVio.Attributes;
 using CyleVio.Data;
 using CyleVio.Data.Cards.Oathbound;
-using CyleVio.Helpers;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
-using CyleVio.Models.Actions;
-using CyleVio.Models.Actions.Routines;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Effects.Conditional;
 using System;
 using System.Threading.Tasks;
 
@@ -18,9 +14,9 @@ namespace CyleVio.Models.Cards.Oathbound
     /// spend Block for extra mana.
     /// </summary>
     [FactoryType(typeof(SanctifiedFocusData))]
-    public class SanctifiedFocus : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
+    public class SanctifiedFocus(SanctifiedFocusData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable
     {
-        private SanctifiedFocusData _data;
+        private SanctifiedFocusData _data = data;
 
         public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
         {

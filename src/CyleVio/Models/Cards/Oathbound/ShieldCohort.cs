@@ -1,13 +1,9 @@
 using CyleVio.Attributes;
 using CyleVio.Data;
 using CyleVio.Data.Cards.Oathbound;
-using CyleVio.Helpers;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
-using CyleVio.Models.Actions;
-using CyleVio.Models.Actions.Routines;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Effects.Conditional;
 using System.Threading.Tasks;
 
 namespace CyleVio.Models.Cards.Oathbound
@@ -17,9 +13,9 @@ namespace CyleVio.Models.Cards.Oathbound
     /// and drops all of its stacks when a retain finds no Block.
     /// </summary>
     [FactoryType(typeof(ShieldCohortData))]
-    public class ShieldCohort : SkillCard, IPlayerTargetable, IDiscardable, IDraggable, IRetainable
+    public class ShieldCohort(ShieldCohortData data) : SkillCard(data), IPlayerTargetable, IDiscardable, IDraggable, IRetainable
     {
-        private ShieldCohortData _data;
+        private ShieldCohortData _data = data;
         /// <summary>
         /// Number of StrengthPerStack increments this card has added to Attack. It is kept so the
         /// same amount can be removed when the card breaks.

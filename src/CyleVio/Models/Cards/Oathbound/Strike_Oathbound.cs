@@ -3,9 +3,6 @@ using CyleVio.Data.Cards.Oathbound;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models.Behaviors;
-using CyleVio.Models.Actions;
-using CyleVio.Models.Actions.Routines;
-using CyleVio.Tools.Factories;
 
 namespace CyleVio.Models.Cards.Oathbound
 {

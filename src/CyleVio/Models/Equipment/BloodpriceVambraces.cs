@@ -8,10 +8,10 @@ using System.Threading.Tasks;
 
 namespace CyleVio.Models.Equipment
 {
-    [FactoryType(typeof(BloodpriceCharmData))]
-    public class BloodpriceCharm : Equipment<BloodpriceCharmData>, IResolveStartTurn
+    [FactoryType(typeof(BloodpriceVambracesData))]
+    public class BloodpriceVambraces : Equipment<BloodpriceVambracesData>, IResolveStartTurn
     {
-        public BloodpriceCharm(BloodpriceCharmData data) : base(data) { }
+        public BloodpriceVambraces(BloodpriceVambracesData data) : base(data) { }
 
         public Task OnStartTurn(IPlayer player, IEncounterService encounter)
         {

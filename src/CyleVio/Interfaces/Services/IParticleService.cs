@@ -1,0 +1,9 @@
+using CyleVio.Models;
+
+namespace CyleVio.Interfaces.Services;
+
+public interface IParticleService
+{
+    Task CreateParticleEmitter(ParticleEmitterOptions options);
+    Task DestroyParticleEmitter(string id);
+}

@@ -1,0 +1,13 @@
+using CyleVio.Data.Progression;
+
+namespace CyleVio.Interfaces.Services;
+
+public interface IProgressionService
+{
+    int Width { get; }
+    IReadOnlyList<ProgressNodeData> Nodes { get; }
+    List<List<ProgressNodeData>> Template { get; }
+    bool IsUnlocked(IPlayer player, ProgressNodeData node);
+    bool IsAvailable(IPlayer player, ProgressNodeData node);
+    bool UnlockNode(IPlayer player, ProgressNodeData node);
+}

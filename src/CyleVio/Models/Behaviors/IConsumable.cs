@@ -1,0 +1,9 @@
+namespace CyleVio.Models.Behaviors;
+
+/// <summary>
+/// Implemented by models that are used up when played.
+/// </summary>
+public interface IConsumable
+{
+    bool ConsumeWhenPlayed { get; set; }
+}

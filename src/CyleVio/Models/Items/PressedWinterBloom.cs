@@ -1,0 +1,14 @@
+using CyleVio.Data.Items;
+using CyleVio.Interfaces;
+using CyleVio.Interfaces.Services;
+
+namespace CyleVio.Models.Items;
+
+/// <summary>
+/// Heals HealAmount.
+/// </summary>
+[FactoryType(typeof(PressedWinterBloomData))]
+public class PressedWinterBloom(PressedWinterBloomData data) : PlayerItem(data)
+{
+    protected override void Apply(IPlayer player, IEncounterService encounter) => Heal(player, encounter, ((PressedWinterBloomData)Data).HealAmount);
+}

@@ -1,0 +1,101 @@
+using System.IO.Hashing;
+using System.Text;
+using Bunit;
+using CyleVio.Interfaces.Services;
+using CyleVio.Models.Cloud;
+using CyleVio.Pages;
+using CyleVio.Services;
+using CyleVio.Tests.Services;
+using CyleVio.Utils;
+using MessagePack;
+using Microsoft.AspNetCore.Components;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.JSInterop;
+using MudBlazor;
+
+namespace CyleVio.Tests.Cloud;
+
+/// <summary>
+/// The sync decision Home makes when a signed-in player opens the main menu.
+/// </summary>
+public sealed class HomeCloudSyncTests : IDisposable
+{
+    private readonly BunitContext context = new();
+    private readonly FakeJSRuntime browser = new();
+    private FakeCloudModule Cloud => browser.Cloud;
+
+    public HomeCloudSyncTests()
+    {
+        foreach (var service in TestServices.Register())
+            context.Services.Add(service);
+        context.Services.AddSingleton<IJSRuntime>(browser);
+    }
+
+    public void Dispose() => context.Dispose();
+
+    private FirebaseCloudSaveService CloudService => (FirebaseCloudSaveService)context.Services.GetRequiredService<ICloudSaveService>();
+
+    private IRenderedComponent<ContainerFragment> RenderSignedInHome()
+    {
+        CloudService.OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Local" });
+        return context.Render(builder =>
+        {
+            builder.OpenComponent<MudPopoverProvider>(0);
+            builder.CloseComponent();
+            builder.OpenComponent<MudDialogProvider>(1);
+            builder.CloseComponent();
+            builder.OpenComponent<Home>(2);
+            builder.CloseComponent();
+        });
+    }
+
+    [Fact]
+    public void WithoutACloudSaveTheLocalSaveIsUploadedWithItsHash()
+    {
+        var page = RenderSignedInHome();
+
+        page.WaitForAssertion(() => Assert.NotNull(Cloud.Save));
+        var payload = MessagePackSerializer.Deserialize<CloudSavePayload>(Cloud.Save, DataUtils.MessagePackOptions);
+        // XxHash32 over the entries in ordinal key order, key and value each after its Int32 LE length.
+        var bytes = new List<byte>();
+        foreach (var (key, value) in payload.Entries.OrderBy(entry => entry.Key, StringComparer.Ordinal))
+            foreach (var part in new[] { Encoding.UTF8.GetBytes(key), value })
+                bytes.AddRange([.. BitConverter.GetBytes(part.Length), .. part]);
+        var expected = XxHash32.HashToUInt32(bytes.ToArray());
+
+        Assert.Equal(13, payload.Entries.Count);
+        Assert.Equal(expected, payload.Hash);
+        Assert.Equal(expected.ToString("X8"), Cloud.Metadata!.Hash);
+    }
+
+    [Fact]
+    public void AnEqualCloudHashChangesNothing()
+    {
+        var page = RenderSignedInHome();
+        page.WaitForAssertion(() => Assert.NotNull(Cloud.Save));
+        Cloud.Metadata!.Hash = $" {Cloud.Metadata.Hash!.ToLowerInvariant()} ";
+        Cloud.Calls.Clear();
+
+        // A sign-in from another tab makes Home check the cloud save again.
+        CloudService.OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Other tab" });
+
+        page.WaitForAssertion(() => Assert.Equal(["getLatestSaveMetadata"], Cloud.Calls));
+        Assert.DoesNotContain("Cloud save conflict", page.Markup);
+    }
+
+    [Fact]
+    public void ADifferentCloudHashAsksThePlayerWhichSaveToKeep()
+    {
+        Cloud.Save = [1, 2, 3];
+        Cloud.Metadata = new() { Hash = "0000BEEF", SizeBytes = 3, UpdatedAt = DateTimeOffset.UtcNow };
+
+        var page = RenderSignedInHome();
+
+        page.WaitForAssertion(() => Assert.Contains("Cloud save conflict", page.Markup));
+        Assert.DoesNotContain("uploadLatestSave", Cloud.Calls);
+        Assert.DoesNotContain("downloadLatestSave", Cloud.Calls);
+
+        page.FindAll("button").Single(button => button.TextContent.Contains("Use local save")).Click();
+        page.WaitForAssertion(() => Assert.NotEqual("0000BEEF", Cloud.Metadata.Hash));
+    }
+}

@@ -1,0 +1,43 @@
+using Blazored.LocalStorage;
+using CyleVio.Services;
+using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.JSInterop;
+
+namespace CyleVio.Tests.Services;
+
+/// <summary>
+/// The services as Program joins them, with the browser's parts (JS runtime, host environment,
+/// local storage) replaced by small in-memory ones.
+/// </summary>
+internal static class TestServices
+{
+    public static ServiceCollection Register(Dictionary<string, string?>? settings = null)
+    {
+        var services = new ServiceCollection();
+        var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings ?? []).Build();
+        ServiceRegistration.RegisterServices(services, configuration);
+        services.AddSingleton<ILocalStorageService, MemoryLocalStorage>();
+        services.AddSingleton<IJSRuntime, NullJSRuntime>();
+        services.AddSingleton<IWebAssemblyHostEnvironment, TestHostEnvironment>();
+        return services;
+    }
+
+    public static ServiceProvider Create() => Register().BuildServiceProvider();
+
+    /// <summary>
+    /// Answers every JS call with the default value, as a page without the scripts would.
+    /// </summary>
+    private sealed class NullJSRuntime : IJSRuntime
+    {
+        public ValueTask<TValue> InvokeAsync<TValue>(string identifier, object?[]? args) => ValueTask.FromResult<TValue>(default!);
+        public ValueTask<TValue> InvokeAsync<TValue>(string identifier, CancellationToken cancellationToken, object?[]? args) => ValueTask.FromResult<TValue>(default!);
+    }
+
+    private sealed class TestHostEnvironment : IWebAssemblyHostEnvironment
+    {
+        public string Environment => "Test";
+        public string BaseAddress => "http://127.0.0.1/";
+    }
+}
