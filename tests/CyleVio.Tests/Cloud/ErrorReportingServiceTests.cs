@@ -23,7 +23,7 @@ public class ErrorReportingServiceTests
         var browser = new FakeJSRuntime { Globals = { ["supportsErrorReporting"] = true, ["getUserAgent"] = "TestAgent/1.0" } };
         var services = TestServices.Register(new() { ["ErrorReporting:Endpoint"] = endpoint, ["ErrorReporting:ApiKey"] = "secret" });
         services.AddSingleton<IJSRuntime>(browser);
-        using var provider = services.BuildServiceProvider();
+        await using var provider = services.BuildServiceProvider();
         var reporting = provider.GetRequiredService<IErrorReportingService>().ReportExceptionAsync(
             new InvalidOperationException("boom"), new Dictionary<string, object?> { ["uri"] = "http://app/run" }, "UI rendering error");
 

@@ -18,7 +18,7 @@ namespace CyleVio.Tests.Cloud;
 /// <summary>
 /// The sync decision Home makes when a signed-in player opens the main menu.
 /// </summary>
-public sealed class HomeCloudSyncTests : IDisposable
+public sealed class HomeCloudSyncTests : IAsyncDisposable
 {
     private readonly BunitContext context = new();
     private readonly FakeJSRuntime browser = new();
@@ -31,11 +31,11 @@ public sealed class HomeCloudSyncTests : IDisposable
         context.Services.AddSingleton<IJSRuntime>(browser);
     }
 
-    public void Dispose() => context.Dispose();
+    public ValueTask DisposeAsync() => context.DisposeAsync();
 
     private FirebaseCloudSaveService CloudService => (FirebaseCloudSaveService)context.Services.GetRequiredService<ICloudSaveService>();
 
-    private IRenderedComponent<ContainerFragment> RenderSignedInHome()
+    private IRenderedComponent<IComponent> RenderSignedInHome()
     {
         CloudService.OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Local" });
         return context.Render(builder =>

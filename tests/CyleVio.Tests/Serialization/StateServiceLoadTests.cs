@@ -15,7 +15,7 @@ public class StateServiceLoadTests
         context.Services.AddBlazoredLocalStorage();
         // The stored byte array is [0xC1], a byte MessagePack never uses.
         context.JSInterop.Setup<string>("localStorage.getItem", _ => true).SetResult("\"wQ==\"");
-        context.JSInterop.SetupVoid("localStorage.removeItem", _ => true);
+        context.JSInterop.SetupVoid("localStorage.removeItem", _ => true).SetVoidResult();
         var game = new GameService(context.Services.GetRequiredService<ILocalStorageService>(), null!, null!);
         game.State.PlayerData = new OathboundData();
 

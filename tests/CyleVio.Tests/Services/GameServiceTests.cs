@@ -12,7 +12,7 @@ public class GameServiceTests
     [Fact]
     public async Task ReconcileGathersTheCardsOfEveryPileIntoTheSavedDeck()
     {
-        using var services = TestServices.Create();
+        await using var services = TestServices.Create();
         var game = services.GetRequiredService<IGameService>();
         var player = PlayerFactory.Create(new OathboundData());
         var cards = player.Deck.ToList();

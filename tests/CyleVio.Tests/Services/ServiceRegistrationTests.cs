@@ -36,10 +36,10 @@ public class ServiceRegistrationTests
         Assert.Equal(expected, Options(null, timeout).TimeoutSeconds);
 
     [Fact]
-    public void EveryServiceOfTheAppResolves()
+    public async Task EveryServiceOfTheAppResolves()
     {
         var services = TestServices.Register();
-        using var provider = services.BuildServiceProvider();
+        await using var provider = services.BuildServiceProvider();
         foreach (var descriptor in services.Where(d => d.ServiceType.Namespace?.StartsWith("CyleVio") == true))
             Assert.NotNull(provider.GetRequiredService(descriptor.ServiceType));
     }

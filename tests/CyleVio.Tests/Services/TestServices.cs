@@ -13,18 +13,18 @@ namespace CyleVio.Tests.Services;
 /// </summary>
 internal static class TestServices
 {
-    public static ServiceCollection Register(Dictionary<string, string?>? settings = null)
+    public static ServiceCollection Register(Dictionary<string, string?>? settings = null, MemoryLocalStorage? storage = null)
     {
         var services = new ServiceCollection();
         var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings ?? []).Build();
         ServiceRegistration.RegisterServices(services, configuration);
-        services.AddSingleton<ILocalStorageService, MemoryLocalStorage>();
+        services.AddSingleton<ILocalStorageService>(storage ?? new MemoryLocalStorage());
         services.AddSingleton<IJSRuntime, NullJSRuntime>();
         services.AddSingleton<IWebAssemblyHostEnvironment, TestHostEnvironment>();
         return services;
     }
 
-    public static ServiceProvider Create() => Register().BuildServiceProvider();
+    public static ServiceProvider Create(MemoryLocalStorage? storage = null) => Register(storage: storage).BuildServiceProvider();
 
     /// <summary>
     /// Answers every JS call with the default value, as a page without the scripts would.

@@ -93,6 +93,8 @@ public class Encounter : RoomBase
     {
         if (!won)
         {
+            // A defeat ends the fight without a refresh; the bar's fight openers go with it.
+            await RenderService.DeferredRefreshAsync();
             await EndRunAsync<GameOverDialog>();
             return;
         }
