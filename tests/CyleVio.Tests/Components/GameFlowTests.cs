@@ -65,12 +65,25 @@ public sealed class GameFlowTests : IAsyncDisposable
     private async Task EnterFightAsync(RoomType type)
     {
         await Click("New Game");
-        page.WaitForAssertion(() => Assert.Equal(PageIdentifier.CharacterSelect, Get<IGameService>().CurrentPage));
+        await WaitFor(() => Assert.Equal(PageIdentifier.CharacterSelect, Get<IGameService>().CurrentPage));
         await Click("Embark");
-        page.WaitForAssertion(() => Assert.Equal(PageIdentifier.Gameplay, Get<IGameService>().CurrentPage), TimeSpan.FromSeconds(10));
+        await WaitFor(() => Assert.Equal(PageIdentifier.Gameplay, Get<IGameService>().CurrentPage));
         var map = Get<IMapService>();
         await page.InvokeAsync(() => map.GotoLocation(map.Template.SelectMany(row => row).First(location => location.Data.RoomType == type)));
-        page.WaitForAssertion(() => Assert.Equal(CombatPhase.WaitingForInput, Encounter.CurrentPhase), TimeSpan.FromSeconds(10));
+        await WaitFor(() => Assert.Equal(CombatPhase.WaitingForInput, Encounter.CurrentPhase));
+    }
+
+    /// <summary>
+    /// Retries the assertion for up to ten seconds, yielding between tries so the game's awaits go on.
+    /// </summary>
+    private static Func<string>? Get2;
+    private static async Task WaitFor(Action assertion)
+    {
+        for (var tries = 0; ; tries++)
+        {
+            try { assertion(); return; }
+            catch when (tries < 200) { await Task.Delay(50); if (tries % 40 == 0) Console.WriteLine($"DBG try {tries} {Get2?.Invoke()}"); }
+        }
     }
 
     private Task KillEnemiesAsync() => page.InvokeAsync(() =>
@@ -80,9 +93,9 @@ public sealed class GameFlowTests : IAsyncDisposable
     });
 
     [Fact]
-    public void StartPageShowsTheMainMenu()
+    public async Task StartPageShowsTheMainMenu()
     {
-        page.WaitForAssertion(() =>
+        await WaitFor(() =>
         {
             Assert.Contains("New Game", page.Markup);
             Assert.Contains("Run History", page.Markup);
@@ -98,12 +111,12 @@ public sealed class GameFlowTests : IAsyncDisposable
 
         await Click("End Turn");
 
-        page.WaitForAssertion(() =>
+        await WaitFor(() =>
         {
             Assert.All(Encounter.Enemies.Values, enemy => Assert.True(enemy.TookTurn));
             Assert.Equal(CombatPhase.WaitingForInput, Encounter.CurrentPhase);
             Assert.True(player.Energy > 0);
-        }, TimeSpan.FromSeconds(10));
+        });
     }
 
     [Fact]
@@ -111,16 +124,15 @@ public sealed class GameFlowTests : IAsyncDisposable
     {
         await EnterFightAsync(RoomType.Encounter);
         var gold = Encounter.Player.Currency;
+        Get2 = () => $"phase={Encounter.CurrentPhase} enemies={string.Join(",", Encounter.Enemies.Values.Select(e => e.Health))} r0={page.Markup.Contains("reward-0")} renders={page.RenderCount} logs={string.Join(" // ", Get<IDebugService>().Logs.TakeLast(8).Select(l => l.Message))}";
 
         await KillEnemiesAsync();
-        await Task.Delay(3000);
-        Console.WriteLine($"DBG phase={Encounter.CurrentPhase} rewards={Get<IMapService>().CurrentRoom.Rewards.Count} data={Get<IMapService>().CurrentRoom.Data.Rewards.Count} enemies={string.Join(",", Encounter.Enemies.Values.Select(e => e.Health))}");
-        Console.WriteLine("DBG " + page.Markup.Replace("\n", " ").Replace("\r", " "));
-        page.WaitForAssertion(() => Assert.Contains("reward-0", page.Markup), TimeSpan.FromSeconds(10));
+        Console.WriteLine($"DBG killed phase={Encounter.CurrentPhase} enemies={string.Join(",", Encounter.Enemies.Values.Select(e => e.Health))}");
+        await WaitFor(() => Assert.Contains("reward-0", page.Markup));
         var rewards = Get<IMapService>().CurrentRoom.Rewards.Count;
         await Click("Gold");
 
-        page.WaitForAssertion(() => Assert.True(Encounter.Player.Currency > gold));
+        await WaitFor(() => Assert.True(Encounter.Player.Currency > gold));
         Assert.Equal(rewards - 1, Get<IMapService>().CurrentRoom.Rewards.Count);
     }
 
@@ -131,11 +143,14 @@ public sealed class GameFlowTests : IAsyncDisposable
 
         await page.InvokeAsync(() => Encounter.Player.LoseHealth(Encounter.Player.Health, Encounter));
 
-        page.WaitForAssertion(() => Assert.Contains("Death...", page.Markup), TimeSpan.FromSeconds(10));
-        page.WaitForAssertion(() => Assert.Equal(RunOutcome.Defeat, LastOutcome));
+        await WaitFor(() => Assert.Contains("Death...", page.Markup));
+        await WaitFor(() => Assert.Equal(RunOutcome.Defeat, LastOutcome));
         await Click("Play Again");
-        page.WaitForAssertion(() => Assert.Contains("Embark", page.Markup), TimeSpan.FromSeconds(10));
-        Assert.IsType<MapRoom>(Get<IMapService>().CurrentRoom);
+        await WaitFor(() =>
+        {
+            Assert.Contains("Embark", page.Markup);
+            Assert.IsType<MapRoom>(Get<IMapService>().CurrentRoom);
+        });
     }
 
     [Fact]
@@ -145,7 +160,7 @@ public sealed class GameFlowTests : IAsyncDisposable
 
         await KillEnemiesAsync();
 
-        page.WaitForAssertion(() => Assert.Contains("Victory!", page.Markup), TimeSpan.FromSeconds(10));
+        await WaitFor(() => Assert.Contains("Victory!", page.Markup));
         Assert.Equal(RunOutcome.Victory, LastOutcome);
     }
 }

@@ -117,14 +117,11 @@ public class Player : Entity<PlayerData>, IPlayer
     }
 
     /// <summary>
-    /// Moves a card to the discard pile, then runs the discard hooks. A random discard (one the
-    /// player did not choose) shakes the card first, so it is seen going.
+    /// Moves a card to the discard pile, then runs the discard hooks. Reckless Swing marks its
+    /// discard as random; it is discarded the same way.
     /// </summary>
     public async Task Discard(IDiscardable discardable, IEncounterService encounter, IRenderService render, bool random = false)
     {
-        if (random && discardable is ICard shaken)
-            await render.ShakeAsync(shaken.Id.ToString(), 0.5);
-
         discardable.Discard(Hand, Discarded);
         if (discardable is ICard card)
         {

@@ -13,15 +13,16 @@ window.particleSystem = (() => {
     const mix = (a, b, t) => a + (b - a) * t;
     const radians = degrees => degrees * Math.PI / 180;
 
+    // Null when the element is not on the page (e.g. the player in the rest room): nothing is drawn.
     function origin(o) {
-        const el = o.elementId && document.getElementById(o.elementId);
-        const r = el?.getBoundingClientRect();
-        const p = r ? { x: r.left + r.width / 2, y: r.top + r.height / 2 } : o.position;
-        return { x: p.x + o.offset.x, y: p.y + o.offset.y };
+        if (!o.elementId) return { x: o.position.x + o.offset.x, y: o.position.y + o.offset.y };
+        const r = document.getElementById(o.elementId)?.getBoundingClientRect();
+        return r && { x: r.left + r.width / 2 + o.offset.x, y: r.top + r.height / 2 + o.offset.y };
     }
 
     function spawn(e) {
         const o = e.options, at = origin(o);
+        if (!at) return;
         const count = Math.round(rand(o.particleCount.min, o.particleCount.max));
         for (let i = 0; i < count; i++) {
             let x = 0, y = 0;
