@@ -11,6 +11,7 @@ using CyleVio.Constants;
 using CyleVio.Data;
 using CyleVio.Data.Entities.Players;
 using CyleVio.Data.States;
+using CyleVio.Extensions;
 using CyleVio.Factories;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
@@ -224,7 +225,8 @@ public partial class Home : RoomBase
             seed = randomSeed;
         }
 
-        GameService.State.PlayerData = selectedCharacter.Data;
+        // A copy, so a run never changes the character list's data that the next run starts from.
+        GameService.State.PlayerData = selectedCharacter.Data.DeepCopy();
 
         // Initialize character state.
         await GameService.InitializePlayerState(GameService.State.PlayerData);

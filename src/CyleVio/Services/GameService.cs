@@ -201,7 +201,7 @@ public class GameService : StateService<GameState>
 		DebugService.LogWarning($"Recording death for player '{player.Name}'. Killed by '{killer.Name}' with {killer.Health} health remaining.");
 
 		NemesisState nemesis = new() {
-			EnemyType = killer.GetType().FullName
+			EnemyType = killer.GetData()?.GetType().FullName
 		};
 
 		// The nemesis copy is taken before reconciling, because reconciling clears active rituals

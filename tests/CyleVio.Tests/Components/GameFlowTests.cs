@@ -76,13 +76,12 @@ public sealed class GameFlowTests : IAsyncDisposable
     /// <summary>
     /// Retries the assertion for up to ten seconds, yielding between tries so the game's awaits go on.
     /// </summary>
-    private static Func<string>? Get2;
     private static async Task WaitFor(Action assertion)
     {
         for (var tries = 0; ; tries++)
         {
             try { assertion(); return; }
-            catch when (tries < 200) { await Task.Delay(50); if (tries % 40 == 0) Console.WriteLine($"DBG try {tries} {Get2?.Invoke()}"); }
+            catch when (tries < 200) { await Task.Delay(50); }
         }
     }
 
@@ -124,10 +123,8 @@ public sealed class GameFlowTests : IAsyncDisposable
     {
         await EnterFightAsync(RoomType.Encounter);
         var gold = Encounter.Player.Currency;
-        Get2 = () => $"phase={Encounter.CurrentPhase} enemies={string.Join(",", Encounter.Enemies.Values.Select(e => e.Health))} r0={page.Markup.Contains("reward-0")} renders={page.RenderCount} logs={string.Join(" // ", Get<IDebugService>().Logs.TakeLast(8).Select(l => l.Message))}";
 
         await KillEnemiesAsync();
-        Console.WriteLine($"DBG killed phase={Encounter.CurrentPhase} enemies={string.Join(",", Encounter.Enemies.Values.Select(e => e.Health))}");
         await WaitFor(() => Assert.Contains("reward-0", page.Markup));
         var rewards = Get<IMapService>().CurrentRoom.Rewards.Count;
         await Click("Gold");
@@ -137,7 +134,7 @@ public sealed class GameFlowTests : IAsyncDisposable
     }
 
     [Fact]
-    public async Task DeathRecordsADefeatAndPlayAgainStartsANewRun()
+    public async Task DeathRecordsADefeatAndPlayAgainStartsAFreshRun()
     {
         await EnterFightAsync(RoomType.Encounter);
 
@@ -151,6 +148,10 @@ public sealed class GameFlowTests : IAsyncDisposable
             Assert.Contains("Embark", page.Markup);
             Assert.IsType<MapRoom>(Get<IMapService>().CurrentRoom);
         });
+        // The new run starts from the character's own data, not from the dead one's.
+        await Click("Embark");
+        await WaitFor(() => Assert.Equal(PageIdentifier.Gameplay, Get<IGameService>().CurrentPage));
+        Assert.True(Get<IGameService>().State.PlayerData.Health > 0);
     }
 
     [Fact]

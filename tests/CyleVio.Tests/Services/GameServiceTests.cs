@@ -1,4 +1,5 @@
 using CyleVio.Data.Cards.Oathbound;
+using CyleVio.Data.Entities.Enemies;
 using CyleVio.Data.Entities.Players;
 using CyleVio.Factories;
 using CyleVio.Interfaces.Services;
@@ -32,5 +33,21 @@ public class GameServiceTests
         Assert.Single(deck.OfType<SacredRemedyData>());
         Assert.Single(deck.OfType<ValiantBlowData>());
         Assert.Empty(player.ActiveRituals);
+    }
+
+    [Fact]
+    public async Task DeathKeepsTheKillerAsNemesisAndEndsTheRunInDefeat()
+    {
+        await using var services = TestServices.Create();
+        var game = services.GetRequiredService<IGameService>();
+        var history = services.GetRequiredService<IRunHistoryService>();
+        game.State.PlayerData = new OathboundData();
+        var player = await game.InitializePlayerState(game.State.PlayerData);
+        await history.BeginRunAsync(game.State.PlayerData, 1);
+
+        await game.RecordPlayerDeath(EnemyFactory.Create(new SwampPestData()), player);
+
+        Assert.Equal(typeof(SwampPestData).FullName, game.State.Nemesis!.EnemyType);
+        Assert.Equal(RunOutcome.Defeat, Assert.Single(history.State.Runs).Outcome);
     }
 }

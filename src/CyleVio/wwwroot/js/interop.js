@@ -88,19 +88,18 @@ for (const type of ['mousemove', 'dragover', 'drop']) {
 }
 window.getCurrentMousePos = () => ({ x: mouse.x, y: mouse.y });
 
-// A played card: its copy is made (hidden) when it is picked up, keeping where it was held.
+// A played card: its copy is made when it is picked up, keeping where it was held, and stays off
+// the page (hidden) until the card is played; a drag that plays nothing leaves nothing behind.
 window.cloneElementHidden = el => {
     const r = el.getBoundingClientRect();
     const wrapper = makeClone(el, r);
-    wrapper.style.visibility = 'hidden';
     wrapper.grabX = mouse.x - r.left;
     wrapper.grabY = mouse.y - r.top;
-    document.body.appendChild(wrapper);
     return wrapper;
 };
 
 window.revealAndAnimateCloneAtPos = (wrapper, x, y, scale, speed) => {
-    Object.assign(wrapper.style, { left: `${x - wrapper.grabX}px`, top: `${y - wrapper.grabY}px`, visibility: 'visible' });
+    Object.assign(wrapper.style, { left: `${x - wrapper.grabX}px`, top: `${y - wrapper.grabY}px` });
     return fly(wrapper, centreOf(cornerRect()), scale, speed);
 };
 
