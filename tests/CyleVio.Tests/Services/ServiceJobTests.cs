@@ -162,7 +162,7 @@ public class ServiceJobTests
         treasure.Player = await run.GetRequiredService<IGameService>().InitializePlayerState(treasure.State.PlayerData);
         var equipment = treasure.Player.Equipment.Count;
         var currency = treasure.Player.Currency;
-        var history = run.GetRequiredService<IRunHistoryService>();
+        var history = (RunHistoryService)run.GetRequiredService<IRunHistoryService>();
 
         // As the reward dialog collects them: a selectable reward with the chosen model.
         foreach (var reward in room.Data.Rewards.Select(RewardFactory.Create))
@@ -185,7 +185,7 @@ public class ServiceJobTests
         var progression = services.GetRequiredService<IProgressionService>();
         game.State.PlayerData = new OathboundData { Experience = 7 };
         var player = (Player)await game.InitializePlayerState(game.State.PlayerData);
-        var (vigor, fortify) = (progression.Nodes[0], progression.Nodes[3]);
+        var (vigor, fortify) = (progression.Template[0][0], progression.Template[1][0]);
 
         Assert.False(progression.IsAvailable(player, fortify));
         Assert.True(progression.UnlockNode(player, vigor));
@@ -202,7 +202,7 @@ public class ServiceJobTests
     {
         var storage = new MemoryLocalStorage();
         await using var run = await NewRun(storage);
-        var history = run.GetRequiredService<IRunHistoryService>();
+        var history = (RunHistoryService)run.GetRequiredService<IRunHistoryService>();
         await GotoFirstRoom(run.GetRequiredService<IMapService>());
         await history.CompleteRunAsync(RunOutcome.Victory, run.GetRequiredService<IGameService>().State.PlayerData);
         Assert.Null(history.ActiveRun);

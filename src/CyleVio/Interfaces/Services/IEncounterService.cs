@@ -19,7 +19,6 @@ public interface IEncounterService : IStateService<EncounterState>
     IEncounterContext Context { get; }
     event Func<bool, Task>? CombatEnded;
     Guid ForceRefreshGuid { get; }
-    int ExperienceGained { get; }
     void ToggleInventory();
     Task StartCombat();
     Task EndPlayerTurn();

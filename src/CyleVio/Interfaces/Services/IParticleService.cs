@@ -5,5 +5,4 @@ namespace CyleVio.Interfaces.Services;
 public interface IParticleService
 {
     Task CreateParticleEmitter(ParticleEmitterOptions options);
-    Task DestroyParticleEmitter(string id);
 }

@@ -5,7 +5,6 @@ namespace CyleVio.Interfaces.Services;
 public interface IProgressionService
 {
     int Width { get; }
-    IReadOnlyList<ProgressNodeData> Nodes { get; }
     List<List<ProgressNodeData>> Template { get; }
     bool IsUnlocked(IPlayer player, ProgressNodeData node);
     bool IsAvailable(IPlayer player, ProgressNodeData node);

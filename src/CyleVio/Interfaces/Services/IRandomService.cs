@@ -4,7 +4,6 @@ namespace CyleVio.Interfaces.Services;
 
 public interface IRandomService : IStateService<RandomState>
 {
-    int Next();
     int Next(int maxExclusive);
     int Next(int minInclusive, int maxExclusive);
     double NextDouble();

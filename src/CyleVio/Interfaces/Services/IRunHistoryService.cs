@@ -8,7 +8,6 @@ namespace CyleVio.Interfaces.Services;
 
 public interface IRunHistoryService : IStateService<RunHistoryState>
 {
-    RunRecord? ActiveRun { get; }
     Guid? ActiveRunId { get; }
     Task BeginRunAsync(PlayerData player, ulong seed);
     Task EnsureActiveRunAsync(PlayerData player, ulong seed);
@@ -16,5 +15,4 @@ public interface IRunHistoryService : IStateService<RunHistoryState>
     Task RecordRewardAsync(IReward reward, IRoom? room, DragAndDropModelData? selection = null);
     Task RecordPlayerDataAsync(PlayerData data);
     Task CompleteRunAsync(RunOutcome outcome, PlayerData? finalState = null);
-    RunRecord CreateBreakdown(GameState game, MapState? map);
 }
