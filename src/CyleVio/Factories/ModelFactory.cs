@@ -10,7 +10,7 @@ namespace CyleVio.Factories;
 public static class ModelFactory
 {
     private static readonly Dictionary<Type, Type> ModelTypes = typeof(ModelFactory).Assembly.GetTypes()
-        .Where(type => !type.IsAbstract && type.GetCustomAttribute<FactoryTypeAttribute>() != null)
+        .Where(type => !type.IsAbstract && type.GetCustomAttribute<FactoryTypeAttribute>() is { } factory && factory.DataType != type)
         .GroupBy(type => type.GetCustomAttribute<FactoryTypeAttribute>()!.DataType)
         .ToDictionary(group => group.Key, group => group.First());
 

@@ -142,6 +142,17 @@ public partial class Home : RoomBase
         await RandomService.LoadAsync();
         await TimerService.LoadAsync();
         await RunHistoryService.LoadAsync();
+        // The rooms' and the settings' states too, as ApplyCloudSaveAsync loads them: the settings
+        // apply from the start, and the local save that cloud sync hashes and uploads is the whole save.
+        await MapService.LoadAsync();
+        await EncounterService.LoadAsync();
+        await EventService.LoadAsync();
+        await RestService.LoadAsync();
+        await ShopService.LoadAsync();
+        await TreasureService.LoadAsync();
+        await AudioService.LoadAsync();
+        await GameplayService.LoadAsync();
+        await DebugServiceInstance.LoadAsync();
 
         // Apply saved gameplay settings to the browser.
         await JS.InvokeVoidAsync("setCardTiltEnabled", GameplayService.State.CardTiltEnabled);

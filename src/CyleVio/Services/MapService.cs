@@ -239,6 +239,7 @@ public class MapService : StateService<MapState>, IMapService
         State.Locations = Locations.Select(loc => loc.Data).ToList();
         State.CurrentLocation = CurrentLocation.Data;
         State.CurrentRoom = null;
+        CurrentRoom = new MapRoom();
         return Task.CompletedTask;
     }
 

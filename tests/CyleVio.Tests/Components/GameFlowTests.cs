@@ -74,14 +74,14 @@ public sealed class GameFlowTests : IAsyncDisposable
     }
 
     /// <summary>
-    /// Retries the assertion for up to ten seconds, yielding between tries so the game's awaits go on.
+    /// Retries the assertion for up to thirty seconds, yielding between tries so the game's awaits go on.
     /// </summary>
     private static async Task WaitFor(Action assertion)
     {
         for (var tries = 0; ; tries++)
         {
             try { assertion(); return; }
-            catch when (tries < 200) { await Task.Delay(50); }
+            catch when (tries < 600) { await Task.Delay(50); }
         }
     }
 

@@ -1,0 +1,101 @@
+using Bunit;
+using CyleVio.Data.Entities.Players;
+using CyleVio.Factories;
+using CyleVio.Interfaces.Services;
+using CyleVio.Models.Rooms;
+using CyleVio.Pages;
+using CyleVio.Tests.Cloud;
+using CyleVio.Tests.Services;
+using CyleVio.Utils;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.JSInterop;
+using MudBlazor;
+
+namespace CyleVio.Tests.Run;
+
+/// <summary>
+/// The main menu's jobs as a player meets them on the start page: Home, the map it renders and the
+/// dialogs it opens.
+/// </summary>
+public sealed class RunTests : IAsyncDisposable
+{
+    private readonly BunitContext context = new();
+    private readonly IRenderedComponent<MudDialogProvider> dialogs;
+    private readonly IRenderedComponent<Home> home;
+
+    public RunTests()
+    {
+        foreach (var service in TestServices.Register())
+            context.Services.Add(service);
+        context.Services.AddSingleton<IJSRuntime>(new FakeJSRuntime());
+        Get<IGameplayService>().State.Speed = 50;
+        context.Render<MudPopoverProvider>();
+        dialogs = context.Render<MudDialogProvider>();
+        home = context.Render<Home>();
+    }
+
+    public ValueTask DisposeAsync() => context.DisposeAsync();
+
+    private T Get<T>() where T : notnull => context.Services.GetRequiredService<T>();
+
+    private static Task Click<T>(IRenderedComponent<T> root, string text) where T : Microsoft.AspNetCore.Components.IComponent =>
+        root.InvokeAsync(() => root.FindAll("button").First(b => b.TextContent.Contains(text, StringComparison.OrdinalIgnoreCase)).ClickAsync(new()));
+
+    private async Task EmbarkAsync()
+    {
+        await Click(home, "New Game");
+        home.WaitForAssertion(() => home.Find("input").Input("4242"));
+        await Click(home, "Embark");
+        home.WaitForElement(".available", TimeSpan.FromSeconds(30));
+    }
+
+    [Fact]
+    public async Task AReachableTileIsTheOnlyOneToClickAndEntersItsRoom()
+    {
+        await EmbarkAsync();
+        var map = Get<IMapService>();
+        var next = map.CurrentLocation.NextLocations.Select(location => location.Id).ToList();
+        Assert.Equal(next.Count, home.FindAll(".available").Count);
+
+        await home.InvokeAsync(() => home.FindAll(".available")[0].ClickAsync(new()));
+
+        home.WaitForAssertion(() => Assert.IsAssignableFrom<EncounterRoom>(map.CurrentRoom), TimeSpan.FromSeconds(30));
+        Assert.Contains(map.CurrentLocation.Id, next);
+    }
+
+    [Fact]
+    public async Task CollectingTreasureOpensItsRewardsToTake()
+    {
+        await EmbarkAsync();
+        var random = Get<IRandomService>();
+        await home.InvokeAsync(() => Get<IMapService>().EnterRoom(TreasureRoomFactory.Create(RoomDataGenerator.CreateTreasure(random, typeof(OathboundData)))));
+        var treasure = Get<ITreasureService>();
+        home.WaitForAssertion(() => Assert.NotNull(treasure.Player), TimeSpan.FromSeconds(30));
+        var gold = treasure.Player.Currency;
+
+        await Click(home, "Collect");
+
+        dialogs.WaitForAssertion(() => Assert.Contains("reward-0", dialogs.Markup), TimeSpan.FromSeconds(30));
+        await Click(dialogs, "Gold");
+        dialogs.WaitForAssertion(() => Assert.True(treasure.Player.Currency > gold), TimeSpan.FromSeconds(30));
+    }
+
+    [Fact]
+    public async Task RunHistoryShowsFinishedRunsOrTheEmptyMessage()
+    {
+        // Both openers wait for the dialog to close, so they are not awaited.
+        _ = Click(home, "Run History");
+        dialogs.WaitForAssertion(() => Assert.Contains("No runs have been recorded yet", dialogs.Markup));
+        await Click(dialogs, "Close");
+
+        await EmbarkAsync();
+        await home.InvokeAsync(() => home.FindAll(".available")[0].ClickAsync(new()));
+        home.WaitForAssertion(() => Assert.IsAssignableFrom<EncounterRoom>(Get<IMapService>().CurrentRoom), TimeSpan.FromSeconds(30));
+        await Get<IRunHistoryService>().CompleteRunAsync(RunOutcome.Defeat, Get<IGameService>().State.PlayerData);
+        _ = home.InvokeAsync(() => home.Instance.ShowRunHistoryAsync());
+
+        dialogs.WaitForAssertion(() => Assert.Contains("Seed: 4242", dialogs.Markup));
+        Assert.Contains("Defeat", dialogs.Markup);
+        Assert.Contains("Visited 1 room", dialogs.Markup);
+    }
+}
