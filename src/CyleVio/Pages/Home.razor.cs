@@ -249,12 +249,13 @@ public partial class Home : RoomBase
         await RunHistoryService.BeginRunAsync(GameService.State.PlayerData, RandomService.State.Seed);
 
         // Save init state.
-        await GameService.SaveAsync();
         await RandomService.SaveAsync();
 
         // The map is built after the player and random state exist, and it depends on both.
         await DebugService.MeasureAsync(() => MapService.InitializeMap(GameService.State.PlayerData), "MapService.InitializeMap", nameof(StartNewGame));
         await MapService.SaveAsync();
+        // Saved after the map, which sets the run's ItemDropRate and CardRewardRarityOffset.
+        await GameService.SaveAsync();
 
         // Switch to gameplay page.
         GameService.CurrentPage = PageIdentifier.Gameplay;

@@ -157,6 +157,7 @@ namespace CyleVio.Services
                     DebugService.LogDebug("Enemy turn initiated.", nameof(EncounterService), nameof(ProceedCombatLoop));
                     await GameplayService.DelayStatic(500);
                     await EnemyTurns();
+                    if (CurrentPhase == CombatPhase.CombatEnded) break;
                     CurrentPhase = CombatPhase.PlayerTurnStart;
                     DebugService.LogDebug("Enemy turn finished. Returning to player turn start.", nameof(EncounterService), nameof(ProceedCombatLoop));
                     // The loop recurses into the next player turn. Each round adds a level to the

@@ -33,12 +33,13 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
 
     public ValueTask DisposeAsync() => context.DisposeAsync();
 
-    private FirebaseCloudSaveService CloudService => (FirebaseCloudSaveService)context.Services.GetRequiredService<ICloudSaveService>();
+    private static FirebaseCloudSaveService CloudService(BunitContext page) => (FirebaseCloudSaveService)page.Services.GetRequiredService<ICloudSaveService>();
 
-    private IRenderedComponent<IComponent> RenderSignedInHome()
+    private IRenderedComponent<IComponent> RenderSignedInHome(BunitContext? page = null)
     {
-        CloudService.OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Local" });
-        return context.Render(builder =>
+        page ??= context;
+        CloudService(page).OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Local" });
+        return page.Render(builder =>
         {
             builder.OpenComponent<MudPopoverProvider>(0);
             builder.CloseComponent();
@@ -77,9 +78,28 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
         Cloud.Calls.Clear();
 
         // A sign-in from another tab makes Home check the cloud save again.
-        CloudService.OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Other tab" });
+        CloudService(context).OnAuthStateChanged(new CloudSaveUser { UserId = "local", DisplayName = "Other tab" });
 
         page.WaitForAssertion(() => Assert.Equal(["getLatestSaveMetadata"], Cloud.Calls));
+        Assert.DoesNotContain("Cloud save conflict", page.Markup);
+    }
+
+    [Fact]
+    public async Task AReloadWithTheUploadedRunAsksNothing()
+    {
+        var home = RenderSignedInHome().FindComponent<Home>();
+        await home.InvokeAsync(home.Instance.StartNewGame);
+        var storage = (MemoryLocalStorage)context.Services.GetRequiredService<Blazored.LocalStorage.ILocalStorageService>();
+        await context.DisposeAsync();
+
+        // The reload: new services over the same local storage and cloud.
+        await using var reload = new BunitContext();
+        foreach (var service in TestServices.Register(storage: storage))
+            reload.Services.Add(service);
+        reload.Services.AddSingleton<IJSRuntime>(browser);
+        var page = RenderSignedInHome(reload);
+
+        page.WaitForAssertion(() => Assert.Matches("Cloud save conflict|Last cloud save: [^C]", page.Markup));
         Assert.DoesNotContain("Cloud save conflict", page.Markup);
     }
 

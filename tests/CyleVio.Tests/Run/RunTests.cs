@@ -1,7 +1,11 @@
 using Bunit;
+using CyleVio.Data.Cards.Oathbound;
+using CyleVio.Data.Entities;
+using CyleVio.Data.Entities.Enemies;
 using CyleVio.Data.Entities.Players;
 using CyleVio.Factories;
 using CyleVio.Interfaces.Services;
+using CyleVio.Models;
 using CyleVio.Models.Rooms;
 using CyleVio.Pages;
 using CyleVio.Tests.Cloud;
@@ -97,5 +101,31 @@ public sealed class RunTests : IAsyncDisposable
         dialogs.WaitForAssertion(() => Assert.Contains("Seed: 4242", dialogs.Markup));
         Assert.Contains("Defeat", dialogs.Markup);
         Assert.Contains("Visited 1 room", dialogs.Markup);
+    }
+}
+
+public class EncounterEndTests
+{
+    [Fact]
+    public async Task AnEnemyDyingOnItsOwnTurnEndsTheFightOnce()
+    {
+        await using var services = TestServices.Create();
+        services.GetRequiredService<IGameplayService>().State.Speed = 100;
+        var encounter = services.GetRequiredService<IEncounterService>();
+        var rat = EnemyFactory.Create(new RatData());
+        var player = PlayerFactory.Create(new PlayerData { Deck = [new Strike_OathboundData()] });
+        (encounter.Player, encounter.State.PlayerData) = (player, player.Data);
+        encounter.Enemies[rat.Id] = rat;
+        var ends = 0;
+        encounter.CombatEnded += _ => Task.FromResult(ends++);
+        await encounter.StartCombat();
+
+        rat.Poison = rat.Health;
+        await encounter.EndPlayerTurn();
+        // The rat's death ends the fight on its own, unawaited path; a second end would come within the wait.
+        for (var i = 0; i < 75 && ends < 2; i++) await Task.Delay(20);
+
+        Assert.Equal(CombatPhase.CombatEnded, encounter.CurrentPhase);
+        Assert.Equal(1, ends);
     }
 }

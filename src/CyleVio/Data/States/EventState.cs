@@ -12,5 +12,5 @@ public class EventState
 {
     public bool EventComplete { get; set; }
     public EventRoomData? Event { get; set; }
-    public PlayerData PlayerData { get; set; } = new();
+    public PlayerData PlayerData { get; set; } = new() { Id = Guid.Empty };
 }

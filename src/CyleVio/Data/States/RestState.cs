@@ -12,5 +12,5 @@ public class RestState
 {
     public bool RestComplete { get; set; }
     public RestRoomData? Rest { get; set; }
-    public PlayerData PlayerData { get; set; } = new();
+    public PlayerData PlayerData { get; set; } = new() { Id = Guid.Empty };
 }

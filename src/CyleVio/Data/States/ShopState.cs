@@ -11,5 +11,5 @@ namespace CyleVio.Data.States;
 public class ShopState
 {
     public ShopRoomData? Shop { get; set; }
-    public PlayerData PlayerData { get; set; } = new();
+    public PlayerData PlayerData { get; set; } = new() { Id = Guid.Empty };
 }

@@ -11,6 +11,6 @@ namespace CyleVio.Data.States;
 public class TreasureState
 {
     public bool TreasureViewed { get; set; }
-    public PlayerData PlayerData { get; set; } = new();
+    public PlayerData PlayerData { get; set; } = new() { Id = Guid.Empty };
     public TreasureRoomData Treasure { get; set; } = new();
 }
