@@ -3,6 +3,7 @@ using CyleVio.Data.Cards.Oathbound;
 using CyleVio.Data.Entities;
 using CyleVio.Data.Entities.Enemies;
 using CyleVio.Data.Entities.Players;
+using CyleVio.Data.Rooms;
 using CyleVio.Factories;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models;
@@ -106,6 +107,11 @@ public sealed class RunTests : IAsyncDisposable
 
 public class EncounterEndTests
 {
+    [Fact]
+    public void EveryEncounterOnTheMapGetsAFightRoom() =>
+        Assert.All(typeof(EncounterRoomData).Assembly.GetTypes().Where(type => type.IsSubclassOf(typeof(EncounterRoomData))),
+            type => Assert.IsAssignableFrom<EncounterRoom>(EncounterRoomFactory.Create((EncounterRoomData)Activator.CreateInstance(type)!)));
+
     [Fact]
     public async Task AnEnemyDyingOnItsOwnTurnEndsTheFightOnce()
     {

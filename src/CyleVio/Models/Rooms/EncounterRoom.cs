@@ -1,3 +1,4 @@
+using CyleVio.Attributes;
 using CyleVio.Data.Rooms;
 
 namespace CyleVio.Models.Rooms;
@@ -5,6 +6,7 @@ namespace CyleVio.Models.Rooms;
 /// <summary>
 /// A fight; its enemies are built from Data.Enemies when the player enters.
 /// </summary>
+[FactoryType(typeof(EncounterRoomData))]
 public class EncounterRoom(EncounterRoomData data) : Room<EncounterRoomData>(data)
 {
     public EncounterDifficulty EncounterDifficulty => Data.EncounterDifficulty;
