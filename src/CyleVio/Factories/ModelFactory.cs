@@ -11,8 +11,7 @@ public static class ModelFactory
 {
     private static readonly Dictionary<Type, Type> ModelTypes = typeof(ModelFactory).Assembly.GetTypes()
         .Where(type => !type.IsAbstract && type.GetCustomAttribute<FactoryTypeAttribute>() is { } factory && factory.DataType != type)
-        .GroupBy(type => type.GetCustomAttribute<FactoryTypeAttribute>()!.DataType)
-        .ToDictionary(group => group.Key, group => group.First());
+        .ToDictionary(type => type.GetCustomAttribute<FactoryTypeAttribute>()!.DataType);
 
     public static TModel Create<TModel>(object data)
     {

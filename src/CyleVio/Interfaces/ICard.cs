@@ -8,18 +8,16 @@ namespace CyleVio.Interfaces;
 public interface ICard : IDragAndDropModel, INotifyAnimate
 {
     int EnergyCost { get; set; }
-    int ManaCost { get; set; }
-    int BaseEnergyCost { get; set; }
-    int BaseManaCost { get; set; }
-    int BaseDamage { get; set; }
-    int BaseBlock { get; set; }
-    int BaseDrawAmount { get; set; }
-    bool ExhaustWhenPlayed { get; set; }
-    bool ExhaustOnEndTurn { get; set; }
-    bool ShouldRetain { get; set; }
-    float ConditionalEffectTargetHealthThreshold { get; set; }
-    List<CardKeyword> Keywords { get; set; }
+    int ManaCost { get; }
+    int BaseEnergyCost { get; }
+    int BaseDamage { get; }
+    int BaseBlock { get; }
+    int BaseDrawAmount { get; }
+    bool ExhaustWhenPlayed { get; }
+    bool ExhaustOnEndTurn { get; }
+    bool ShouldRetain { get; }
+    float ConditionalEffectTargetHealthThreshold { get; }
+    List<CardKeyword> Keywords { get; }
     bool WasRetained { get; set; }
     AttackEffectType EffectType { get; }
-    int CalculateDamage(IPlayer player, IEnemy enemy);
 }

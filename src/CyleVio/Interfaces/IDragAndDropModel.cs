@@ -9,13 +9,13 @@ namespace CyleVio.Interfaces;
 /// </summary>
 public interface IDragAndDropModel : INotifyChange
 {
-    Guid Id { get; set; }
-    string Name { get; set; }
+    Guid Id { get; }
+    string Name { get; }
     string Location { get; set; }
-    string? Icon { get; set; }
-    string? Image { get; set; }
-    Color Color { get; set; }
-    string? Description { get; set; }
-    int Order { get; set; }
+    string? Icon { get; }
+    string? Image { get; }
+    Color Color { get; }
+    string? Description { get; }
+    int Order { get; }
     bool IsDraggable(IEncounterService encounter);
 }

@@ -10,36 +10,35 @@ public interface IEntity : IDragAndDropModel
 {
     int MaxHealth { get; set; }
     int Health { get; set; }
-    int Posture { get; set; }
-    int MaxPosture { get; set; }
-    int EnergyPerTurn { get; set; }
-    int ManaPerTurn { get; set; }
+    int Posture { get; }
+    int MaxPosture { get; }
+    int ManaPerTurn { get; }
     int Block { get; set; }
     int Attack { get; set; }
     int Energy { get; set; }
     int TurnStartEnergy { get; }
-    int MaxMana { get; set; }
+    int MaxMana { get; }
     int Mana { get; set; }
     int TurnStartMana { get; }
     int NextAttackThisTurnAdditionalDamage { get; set; }
     bool PlayNextAttackTwice { get; set; }
     int NextTurnAdditionalEnergy { get; set; }
     int NextTurnAdditionalCards { get; set; }
-    int Vulnerable { get; set; }
-    int Weak { get; set; }
+    int Vulnerable { get; }
+    int Weak { get; }
     int Bleed { get; set; }
     int Poison { get; set; }
     int Frail { get; set; }
-    int Shock { get; set; }
+    int Shock { get; }
     int BlockOnNextHit { get; set; }
     int DamageOnNextHit { get; set; }
     bool IsDebuffed { get; }
     bool TookTurn { get; set; }
     int Reflect { get; set; }
-    int Intangible { get; set; }
+    int Intangible { get; }
     int CardsPlayedThisTurn { get; set; }
     int CardsPlayedThisCombat { get; set; }
-    bool GainedBlockThisTurn { get; set; }
+    bool GainedBlockThisTurn { get; }
     bool PlayedAttackThisTurn { get; set; }
     TurnAction CurrentMove { get; }
     List<IEquipment> Equipment { get; }
@@ -60,6 +59,5 @@ public interface IEntity : IDragAndDropModel
     Task TakeTurn(IEncounterService encounter, CancellationToken token = default);
     Task StartTurn(IEncounterService encounter, CancellationToken token = default);
     Task EndTurn(IEncounterService encounter, CancellationToken token = default);
-    Task OnDeath(IEncounterService encounter, CancellationToken token = default);
     Task OnHit(int damage, IEncounterService encounter, IEntity? attacker = null, AttackEffectType effect = AttackEffectType.Default, CancellationToken token = default);
 }

@@ -5,6 +5,6 @@ namespace CyleVio.Interfaces;
 /// </summary>
 public interface IEquipment : IDragAndDropModel
 {
-    List<CardKeyword> Keywords { get; set; }
-    int RetainAdditionalBlockAmount { get; set; }
+    List<CardKeyword> Keywords { get; }
+    int RetainAdditionalBlockAmount { get; }
 }

@@ -7,5 +7,4 @@ namespace CyleVio.Interfaces;
 /// </summary>
 public interface IItem : IDragAndDropModel, IConsumable
 {
-    int Uses { get; set; }
 }

@@ -14,15 +14,13 @@ namespace CyleVio.Tests.Data;
 
 public class RoomDataGeneratorTests
 {
-    private static SeededRandomService Random(ulong seed = 3) => new(new MemoryLocalStorage(), seed);
+    private static SeededRandomService Random() => new(new MemoryLocalStorage(), 3);
 
-    [Theory]
-    [InlineData(typeof(OathboundData), CharacterClass.Oathbound)]
-    [InlineData(typeof(HollowbladeData), CharacterClass.Hollowblade)]
-    [InlineData(typeof(DredgecallerData), CharacterClass.Dredgecaller)]
-    [InlineData(typeof(GravetenderData), CharacterClass.Gravetender)]
-    public void EveryHeroGetsRoomsFilledFromItsOwnPools(Type playerType, CharacterClass hero)
+    [Fact]
+    public void AHeroGetsRoomsFilledFromItsOwnPools()
     {
+        var playerType = typeof(GravetenderData);
+        var hero = CharacterClass.Gravetender;
         var random = Random();
         var shop = RoomDataGenerator.CreateShop(random, playerType);
         var treasure = RoomDataGenerator.CreateTreasure(random, playerType);

@@ -1,4 +1,3 @@
-using Bunit;
 using CyleVio.Data;
 using CyleVio.Data.Cards.Hollowblade;
 using CyleVio.Data.Entities.Enemies;
@@ -11,10 +10,8 @@ using CyleVio.Factories;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models;
-using CyleVio.Models.Rooms;
 using CyleVio.Models.TurnActions;
-using CyleVio.Services;
-using Microsoft.Extensions.Configuration;
+using CyleVio.Tests.Services;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace CyleVio.Tests.Rooms;
@@ -24,16 +21,10 @@ namespace CyleVio.Tests.Rooms;
 /// </summary>
 public class RoomsTests : IDisposable
 {
-    private readonly BunitContext _context = new();
+    private readonly ServiceProvider _services = TestServices.Create();
     private readonly IPlayer _player = PlayerFactory.Create(new HollowbladeData());
 
-    public RoomsTests()
-    {
-        _context.JSInterop.Mode = JSRuntimeMode.Loose;
-        ServiceRegistration.RegisterServices(_context.Services, new ConfigurationBuilder().Build());
-    }
-
-    public void Dispose() => _context.Dispose();
+    public void Dispose() => _services.Dispose();
 
     [Fact]
     public async Task EnemyNeverRepeatsAMoveBeyondItsMaxConsecutiveUses()
@@ -43,7 +34,7 @@ public class RoomsTests : IDisposable
         var data = new SeedlingData();
         data.StartingActions.Clear();
         var seedling = (Enemy)EnemyFactory.Create(data);
-        var encounter = _context.Services.GetRequiredService<IEncounterService>();
+        var encounter = _services.GetRequiredService<IEncounterService>();
 
         var streak = 0;
         for (var turn = 0; turn < 60; turn++)
@@ -92,7 +83,7 @@ public class RoomsTests : IDisposable
             Description = "A fountain.",
             Options = [new EventOptionData { Text = "Drink", Rewards = [new HealthRewardData { Amount = -5 }], NextDescription = "It burns.", NextOptions = [last] }],
         };
-        var events = _context.Services.GetRequiredService<IEventService>();
+        var events = _services.GetRequiredService<IEventService>();
         events.Player = _player;
         await events.EnterRoom(EventRoomFactory.Create(data));
         var health = _player.Health;

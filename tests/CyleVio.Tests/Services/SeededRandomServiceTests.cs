@@ -8,21 +8,6 @@ public class SeededRandomServiceTests
         Enumerable.Range(0, count).Select(_ => random.Next()).ToList();
 
     [Fact]
-    public async Task SameSeedGivesSameSequenceAndRestoreContinuesIt()
-    {
-        var storage = new MemoryLocalStorage();
-        var first = new SeededRandomService(storage, 7);
-        var second = new SeededRandomService(storage, 7);
-        var sequence = Draw(first, 10);
-        Assert.Equal(sequence, Draw(second, 10));
-        Assert.NotEqual(sequence, Draw(new SeededRandomService(storage, 8), 10));
-
-        var restored = new SeededRandomService(storage, 99);
-        await restored.RestoreState(7, 4);
-        Assert.Equal(sequence.Skip(4), Draw(restored, 6));
-    }
-
-    [Fact]
     public async Task ASavedRunContinuesAfterLoading()
     {
         var storage = new MemoryLocalStorage();

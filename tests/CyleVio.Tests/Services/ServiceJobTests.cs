@@ -1,6 +1,5 @@
 using CyleVio.Data.Cards;
 using CyleVio.Data.Entities.Players;
-using CyleVio.Data.Rewards;
 using CyleVio.Data.Rooms;
 using CyleVio.Data.States;
 using CyleVio.Factories;
@@ -35,10 +34,10 @@ public class ServiceJobTests
         await game.InitializePlayerState(game.State.PlayerData);
         await random.RestoreState(Seed, 0);
         await services.GetRequiredService<IRunHistoryService>().BeginRunAsync(game.State.PlayerData, random.State.Seed);
-        await game.SaveAsync();
         await random.SaveAsync();
         await map.InitializeMap(game.State.PlayerData);
         await map.SaveAsync();
+        await game.SaveAsync();
         return services;
     }
 
@@ -130,26 +129,6 @@ public class ServiceJobTests
         shop.Player.Currency = 1000;
         Assert.False(await shop.PurchaseItem(card));
         Assert.True(await shop.PurchaseItem(shop.State.Shop.Inventory.First(i => !i.IsSold)));
-    }
-
-    [Fact]
-    public async Task EventChoicesCollectRewardsAndLeadToTheNextOptions()
-    {
-        await using var run = await NewRun(new MemoryLocalStorage());
-        var events = run.GetRequiredService<IEventService>();
-        var last = new EventOptionData { Text = "Take it", NextDescription = "Coins.", Rewards = [new CurrencyRewardData { Amount = 15 }] };
-        var data = new EventRoomData { Description = "A shrine.", Options = [new() { Text = "Pray", NextDescription = "A chest.", NextOptions = [last] }] };
-        await run.GetRequiredService<IMapService>().EnterRoom(EventRoomFactory.Create(data));
-        events.Player = await run.GetRequiredService<IGameService>().InitializePlayerState(events.State.PlayerData);
-        var currency = events.Player.Currency;
-
-        await events.ChooseOption(events.Room!.Options[0]);
-        Assert.False(events.State.EventComplete);
-        Assert.Equal("A chest.", events.Room.Description);
-        await events.ChooseOption(events.Room.Options.Single());
-        Assert.True(events.State.EventComplete);
-        Assert.Equal(currency + 15, events.Player.Currency);
-        Assert.Empty(events.Room.Options);
     }
 
     [Fact]

@@ -1,5 +1,4 @@
 using CyleVio.Data.States;
-using CyleVio.Interfaces.Services.Contexts;
 using CyleVio.Models.Rooms;
 
 namespace CyleVio.Interfaces.Services;
@@ -9,7 +8,6 @@ public interface IEventService : IStateService<EventState>
     IPlayer Player { get; set; }
     EventRoom? Room { get; set; }
     IMapService? Map { get; set; }
-    IEventContext Context { get; }
     Task EnterRoom(EventRoom room);
     Task ChooseOption(EventOption option);
 }

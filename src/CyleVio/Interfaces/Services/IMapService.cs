@@ -1,7 +1,6 @@
 using CyleVio.Components;
 using CyleVio.Data.Entities;
 using CyleVio.Data.States;
-using CyleVio.Interfaces.Services.Contexts;
 using CyleVio.Models.Location;
 using MudBlazor;
 
@@ -11,7 +10,6 @@ public interface IMapService : IStateService<MapState>
 {
     event Action<bool> LoadingChanged;
     int Width { get; }
-    IMapContext Context { get; }
     RoomBase RoomBase { get; set; }
     bool Loading { get; }
     List<List<MapLocation>> Template { get; }

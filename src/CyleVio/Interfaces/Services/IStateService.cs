@@ -1,11 +1,10 @@
 namespace CyleVio.Interfaces.Services;
 
 /// <summary>
-/// A service whose state of type <typeparamref name="T"/> is kept in local storage under <see cref="StorageName"/>.
+/// A service whose state of type <typeparamref name="T"/> is kept in local storage.
 /// </summary>
 public interface IStateService<T> : ILoadable, ISaveable
 {
     T State { get; }
-    string StorageName { get; }
     void ResetState();
 }

@@ -5,5 +5,5 @@ namespace CyleVio.Models.Behaviors;
 /// </summary>
 public interface IConsumable
 {
-    bool ConsumeWhenPlayed { get; set; }
+    bool ConsumeWhenPlayed { get; }
 }

@@ -7,7 +7,7 @@ namespace CyleVio.Models.Behaviors;
 /// </summary>
 public interface IDiscardable
 {
-    bool DiscardWhenPlayed { get; set; }
+    bool DiscardWhenPlayed { get; }
 
     /// <summary>
     /// Moves this card from the hand to the discard pile; a card may replace this to reset itself.

@@ -7,7 +7,7 @@ namespace CyleVio.Models.Behaviors;
 /// </summary>
 public interface IExhaustable
 {
-    bool ExhaustWhenPlayed { get; set; }
+    bool ExhaustWhenPlayed { get; }
 
     /// <summary>
     /// Moves this card from the hand to the exhausted pile.

@@ -12,9 +12,9 @@ public abstract class Reward<TData>(TData data) : IReward
     where TData : RewardData
 {
     public TData Data { get; } = data;
-    public virtual string Name => string.Empty;
-    public virtual string Icon => string.Empty;
-    public virtual string Image => string.Empty;
+    public abstract string Name { get; }
+    public abstract string Icon { get; }
+    public abstract string Image { get; }
     public virtual Color Color => Data.Color;
     public abstract Task<bool> Collect(IPlayer player, DragAndDropModelData? modelData = null, CancellationToken token = default);
 }

@@ -13,11 +13,7 @@ public class EventOption(EventOptionData data)
     public string? Text => Data.Text;
     public int MinElapsedSeconds => Data.MinElapsedSeconds;
     public int MaxElapsedSeconds => Data.MaxElapsedSeconds;
-    public string NextDescription
-    {
-        get => Data.NextDescription;
-        set => Data.NextDescription = value;
-    }
+    public string NextDescription => Data.NextDescription;
     public List<EventOption> NextOptions { get; } = data.NextOptions.Select(o => new EventOption(o)).ToList();
     public List<IReward> Rewards { get; } = data.Rewards.Select(RewardFactory.Create).ToList();
 }

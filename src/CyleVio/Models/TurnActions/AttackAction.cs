@@ -18,8 +18,8 @@ public class AttackAction(AttackActionData data) : TurnAction
 
     public int GetModifiedDamage(IPlayer target)
     {
-        var damage = Data.Damage + (Owner?.Attack ?? 0);
-        if (Owner?.Weak > 0)
+        var damage = Data.Damage + Owner.Attack;
+        if (Owner.Weak > 0)
             damage = (int)MathF.Floor(damage * 0.75f);
         if (target?.Vulnerable > 0)
             damage = (int)MathF.Floor(damage * 1.5f);

@@ -9,7 +9,6 @@ public interface IEncounterContext : IServiceContext
 {
     IAudioService Audio { get; }
     IGameService Game { get; }
-    Blazored.LocalStorage.ILocalStorageService LocalStorage { get; }
     IMapService Map { get; }
     IParticleService Particle { get; }
     IRandomService Random { get; }

@@ -1,15 +1,8 @@
-using CyleVio.Interfaces.Services;
-
 namespace CyleVio.Interfaces.Services.Contexts;
 
 /// <summary>
-/// Bundles the services an event room needs.
+/// The event room's service bundle (EventContext), as EventService receives it.
 /// </summary>
 public interface IEventContext : IServiceContext
 {
-    IAudioService Audio { get; }
-    Blazored.LocalStorage.ILocalStorageService LocalStorage { get; }
-    IParticleService Particle { get; }
-    IRandomService Random { get; }
-    IRenderService Render { get; }
 }

@@ -7,9 +7,7 @@ namespace CyleVio.Interfaces.Services.Contexts;
 /// </summary>
 public interface IGameContext : IServiceContext
 {
-    IAudioService Audio { get; }
     Blazored.LocalStorage.ILocalStorageService LocalStorage { get; }
     IRandomService Random { get; }
-    IRenderService Render { get; }
     IRunHistoryService RunHistory { get; }
 }

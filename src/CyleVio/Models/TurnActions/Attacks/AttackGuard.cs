@@ -9,11 +9,9 @@ namespace CyleVio.Models.TurnActions.Attacks;
 /// </summary>
 public class AttackGuard(AttackGuardData data) : AttackAction(data)
 {
-    public int Block => ((AttackGuardData)Data).Block;
-
     public override async Task Execute(IPlayer target, IEncounterService encounter, CancellationToken token = default)
     {
         await base.Execute(target, encounter, token);
-        Owner.GainBlock(Block);
+        Owner.GainBlock(((AttackGuardData)Data).Block);
     }
 }
