@@ -1,6 +1,5 @@
 using Bunit;
 using CyleVio.Constants;
-using CyleVio.Data.Entities.Players;
 using CyleVio.Interfaces.Services;
 using CyleVio.Layout;
 using CyleVio.Models;
