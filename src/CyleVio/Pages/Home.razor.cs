@@ -137,22 +137,9 @@ public partial class Home : RoomBase
     {
         await base.OnInitializedAsync();
 
-        // Load existing game state.
-        await GameService.LoadAsync();
-        await RandomService.LoadAsync();
-        await TimerService.LoadAsync();
-        await RunHistoryService.LoadAsync();
-        // The rooms' and the settings' states too, as ApplyCloudSaveAsync loads them: the settings
-        // apply from the start, and the local save that cloud sync hashes and uploads is the whole save.
-        await MapService.LoadAsync();
-        await EncounterService.LoadAsync();
-        await EventService.LoadAsync();
-        await RestService.LoadAsync();
-        await ShopService.LoadAsync();
-        await TreasureService.LoadAsync();
-        await AudioService.LoadAsync();
-        await GameplayService.LoadAsync();
-        await DebugServiceInstance.LoadAsync();
+        // Load existing game state, the rooms' and the settings' states too: the settings apply from
+        // the start, and the local save that cloud sync hashes and uploads is the whole save.
+        await LoadAllStatesAsync();
 
         // Apply saved gameplay settings to the browser.
         await JS.InvokeVoidAsync("setCardTiltEnabled", GameplayService.State.CardTiltEnabled);
@@ -596,19 +583,7 @@ public partial class Home : RoomBase
 
             // Every service reloads after storage is written, so that in-memory state matches the
             // storage just replaced.
-            await GameService.LoadAsync();
-            await RandomService.LoadAsync();
-            await TimerService.LoadAsync();
-            await MapService.LoadAsync();
-            await EncounterService.LoadAsync();
-            await EventService.LoadAsync();
-            await RestService.LoadAsync();
-            await ShopService.LoadAsync();
-            await TreasureService.LoadAsync();
-            await RunHistoryService.LoadAsync();
-            await AudioService.LoadAsync();
-            await GameplayService.LoadAsync();
-            await DebugServiceInstance.LoadAsync();
+            await LoadAllStatesAsync();
             skipCloudPrompt = true;
             localSaveHash = cloudPayload.Hash;
             return cloudPayload;
@@ -629,6 +604,23 @@ public partial class Home : RoomBase
 
             throw;
         }
+    }
+
+    private async Task LoadAllStatesAsync()
+    {
+        await GameService.LoadAsync();
+        await RandomService.LoadAsync();
+        await TimerService.LoadAsync();
+        await MapService.LoadAsync();
+        await EncounterService.LoadAsync();
+        await EventService.LoadAsync();
+        await RestService.LoadAsync();
+        await ShopService.LoadAsync();
+        await TreasureService.LoadAsync();
+        await RunHistoryService.LoadAsync();
+        await AudioService.LoadAsync();
+        await GameplayService.LoadAsync();
+        await DebugServiceInstance.LoadAsync();
     }
 
     /// <summary>
