@@ -266,17 +266,7 @@ public abstract class Enemy
 		CancellationToken token = default)
 	{
 		// Both one-shot effects trigger on any hit, even one fully absorbed by Intangible.
-		if (BlockOnNextHit > 0)
-		{
-			GainBlock(BlockOnNextHit);
-			BlockOnNextHit = 0;
-		}
-
-		if (DamageOnNextHit > 0 && attacker != null)
-		{
-			await attacker.OnHit(DamageOnNextHit, encounter, this, effect, token);
-			DamageOnNextHit = 0;
-		}
+		await ResolveNextHitEffects(encounter, attacker, effect, token);
 
 		//nudge
 		if (attacker != null)

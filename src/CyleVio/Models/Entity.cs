@@ -461,4 +461,22 @@ where TData : EntityData
 
     public abstract Task OnHit(int damage, IEncounterService encounter, IEntity attacker = null, AttackEffectType effect = AttackEffectType.Default, System.Threading.CancellationToken token = default);
 
+    /// <summary>
+    /// The one-shot effects of any hit: the block gained on the next hit, then the damage dealt back to the attacker.
+    /// </summary>
+    protected async Task ResolveNextHitEffects(IEncounterService encounter, IEntity attacker, AttackEffectType effect, System.Threading.CancellationToken token)
+    {
+        if (BlockOnNextHit > 0)
+        {
+            GainBlock(BlockOnNextHit);
+            BlockOnNextHit = 0;
+        }
+
+        if (DamageOnNextHit > 0 && attacker != null)
+        {
+            await attacker.OnHit(DamageOnNextHit, encounter, this, effect, token);
+            DamageOnNextHit = 0;
+        }
+    }
+
 }

@@ -244,17 +244,7 @@ public class Player : Entity<PlayerData>, IPlayer
     {
         if (attacker is IEnemy enemy) lastAttacker = enemy;
 
-        if (BlockOnNextHit > 0)
-        {
-            GainBlock(BlockOnNextHit);
-            BlockOnNextHit = 0;
-        }
-
-        if (DamageOnNextHit > 0 && attacker != null)
-        {
-            await attacker.OnHit(DamageOnNextHit, encounter, this, effect, token);
-            DamageOnNextHit = 0;
-        }
+        await ResolveNextHitEffects(encounter, attacker, effect, token);
 
         var blocked = Math.Min(Block, damage);
         Block -= blocked;
