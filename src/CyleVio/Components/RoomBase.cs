@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using CyleVio.Components.Dialogs;
 using CyleVio.Interfaces;
 using CyleVio.Interfaces.Services;
 using CyleVio.Services;
@@ -51,6 +52,29 @@ public abstract class RoomBase : ComponentBase, IRefreshable, IDisposable
 
         // The transition ends only after the static delay has elapsed.
         await MapService.EndRoomTransition();
+    }
+
+    /// <summary>
+    /// Opens the rewards for the player to collect.
+    /// </summary>
+    protected async Task ShowRewardsAsync(IPlayer player, List<IReward> rewards, IRoom? room)
+    {
+        // set up dialog parameters
+        var parameters = new DialogParameters<RewardDialog>
+        {
+            { x => x.Player, player },
+            { x => x.Rewards, rewards },
+            { x => x.Room, room },
+            { x => x.ButtonText, "Confirm" },
+            { x => x.Color, MudBlazor.Color.Success }
+        };
+
+        var dialogOptions = new DialogOptions
+        {
+            MaxWidth = MaxWidth.Small
+        };
+
+        await DialogService.ShowAsync<RewardDialog>("Rewards", parameters, dialogOptions);
     }
 
     protected virtual bool IsComplete()

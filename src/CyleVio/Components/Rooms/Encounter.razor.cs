@@ -109,15 +109,7 @@ public class Encounter : RoomBase
 
         var room = MapService.CurrentRoom;
         room.Rewards = room.Data.Rewards.Select(RewardFactory.Create).Concat(room.Rewards).ToList();
-        var parameters = new DialogParameters<RewardDialog>
-        {
-            { x => x.Player, EncounterService.Player },
-            { x => x.Rewards, room.Rewards },
-            { x => x.Room, room },
-            { x => x.ButtonText, "Confirm" },
-            { x => x.Color, Color.Success }
-        };
-        await DialogService.ShowAsync<RewardDialog>("Rewards", parameters, new DialogOptions { MaxWidth = MaxWidth.Small });
+        await ShowRewardsAsync(EncounterService.Player, room.Rewards, room);
     }
 
     /// <summary>

@@ -73,25 +73,10 @@ public class Treasure : RoomBase
             rewards = currentRoom.Rewards;
         }
         
-        // set up dialog parameters
-        var parameters = new DialogParameters<RewardDialog>
-        {
-            { x => x.Player, TreasureService.Player },
-            { x => x.Rewards, rewards },
-            { x => x.Room, room },
-            { x => x.ButtonText, "Confirm" },
-            { x => x.Color, MudBlazor.Color.Success }
-        };
-
-        var dialogOptions = new DialogOptions
-        {
-            MaxWidth = MaxWidth.Small
-        };
-
         // TreasureViewed is set before the dialog opens, so the room counts as complete even if
         // the dialog is dismissed.
         TreasureService.State.TreasureViewed = true;
-        await DialogService.ShowAsync<RewardDialog>("Rewards", parameters, dialogOptions);
+        await ShowRewardsAsync(TreasureService.Player, rewards, room);
     }
 
     /// <summary>
