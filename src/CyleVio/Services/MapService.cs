@@ -309,23 +309,27 @@ public class MapService : StateService<MapState>, IMapService
         
         RoomType next;
 
-        // Rejection sampling. The loop only ends once a roll passes every rule, so the rules
-        // together must always leave at least one type reachable.
+        bool BreaksRules(RoomType type) =>
+            // No rest or elite rooms early
+            (row < 6 && (type == RoomType.Rest || type == RoomType.Elite))
+            // No rest right before the final rest row
+            || (row == LastRow - 1 && type == RoomType.Rest)
+            || (previousType == RoomType.Rest && type == RoomType.Rest)
+            || (previousType == RoomType.Shop && type == RoomType.Shop)
+            || (previousType == RoomType.Elite && type == RoomType.Elite);
+
+        // The siblings' types are only avoided while some type GetRandomRoomType rolls is left; a tile
+        // where they and the rules above exclude every type drops them.
+        if (banned != null && new[] { RoomType.Encounter, RoomType.Elite, RoomType.Event, RoomType.Rest, RoomType.Shop }
+                .All(type => banned.Contains(type) || BreaksRules(type)))
+            banned = null;
+
+        // Rejection sampling. The rules above never exclude encounters or events, so the loop ends.
         while (true)
         {
             next = GetRandomRoomType();
 
-            // No rest or elite rooms early
-            if (row < 6 && (next == RoomType.Rest || next == RoomType.Elite))
-                continue;
-
-            // No rest right before the final rest row
-            if (row == LastRow - 1 && next == RoomType.Rest)
-                continue;
-
-            if ((previousType == RoomType.Rest && next == RoomType.Rest)
-                || (previousType == RoomType.Shop && next == RoomType.Shop)
-                || (previousType == RoomType.Elite && next == RoomType.Elite))
+            if (BreaksRules(next))
                 continue;
 
             if (banned == null || !banned.Contains(next))

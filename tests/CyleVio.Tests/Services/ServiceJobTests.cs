@@ -23,7 +23,7 @@ public class ServiceJobTests
     /// <summary>
     /// Home.StartNewGame without the loading overlay.
     /// </summary>
-    private static async Task<ServiceProvider> NewRun(MemoryLocalStorage storage)
+    private static async Task<ServiceProvider> NewRun(MemoryLocalStorage storage, ulong seed = Seed)
     {
         var services = TestServices.Create(storage);
         var game = services.GetRequiredService<IGameService>();
@@ -32,7 +32,7 @@ public class ServiceJobTests
         services.GetRequiredService<ITimerService>().ResetState();
         game.State.PlayerData = PlayerFactory.Create(new OathboundData()).Data;
         await game.InitializePlayerState(game.State.PlayerData);
-        await random.RestoreState(Seed, 0);
+        await random.RestoreState(seed, 0);
         await services.GetRequiredService<IRunHistoryService>().BeginRunAsync(game.State.PlayerData, random.State.Seed);
         await random.SaveAsync();
         await map.InitializeMap(game.State.PlayerData);
@@ -62,6 +62,19 @@ public class ServiceJobTests
         Assert.Contains(typeof(GameState).ToString(), storage.Items.Keys);
         await using var again = await NewRun(new MemoryLocalStorage());
         Assert.Equal(Layout(map), Layout(again.GetRequiredService<IMapService>()));
+    }
+
+    [Fact]
+    public async Task SeedsWhoseSiblingsExcludeEveryTypeStillLayAWholeMap()
+    {
+        foreach (var seed in new ulong[] { 69, 164, 794 })
+        {
+            var laying = Task.Run(() => NewRun(new MemoryLocalStorage(), seed));
+            Assert.Same(laying, await Task.WhenAny(laying, Task.Delay(TimeSpan.FromSeconds(30))));
+            await using var run = await laying;
+            var map = run.GetRequiredService<IMapService>();
+            Assert.Equal(RoomType.Boss, map.Template[MapService.BossRow].Single().Data.RoomType);
+        }
     }
 
     [Fact]
