@@ -100,6 +100,10 @@ public partial class Home : RoomBase
     private CloudSaveUser? cloudSaveUser;
     private CloudSaveMetadata? cloudSaveMetadata;
     private uint? localSaveHash;
+    /// <summary>
+    /// Whether a state is saved in local storage; until then the services hold default states.
+    /// </summary>
+    private bool hasLocalSave;
     private bool hasPendingCloudConflict;
     private bool isEvaluatingCloudSync;
     /// <summary>
@@ -496,7 +500,7 @@ public partial class Home : RoomBase
     /// <summary>
     /// Serializes every service state into one payload keyed by type name. These names must match
     /// CloudStorageKeys so that ApplyCloudSaveAsync can back up and remove the same keys. Returns
-    /// null when no state exists, and in that case it also clears localSaveHash.
+    /// null when nothing is saved locally yet, and in that case it also clears localSaveHash.
     /// </summary>
     private CloudSavePayload? CreateCloudSavePayload()
     {
@@ -523,7 +527,7 @@ public partial class Home : RoomBase
         AddState(payload, GameplayService.State);
         AddState(payload, DebugServiceInstance.State);
 
-        if (payload.Entries.Count == 0)
+        if (!hasLocalSave)
         {
             localSaveHash = null;
             return null;
@@ -621,6 +625,7 @@ public partial class Home : RoomBase
         await AudioService.LoadAsync();
         await GameplayService.LoadAsync();
         await DebugServiceInstance.LoadAsync();
+        hasLocalSave = (await GameService.Context.LocalStorage.KeysAsync()).Intersect(CloudStorageKeys).Any();
     }
 
     /// <summary>
@@ -691,6 +696,8 @@ public partial class Home : RoomBase
     /// </summary>
     private async Task HandleLocalSaveCompletedAsync()
     {
+        // Every background save writes a state to local storage.
+        hasLocalSave = true;
         if (!cloudSaveSupported || cloudSaveUser is null || isUploadingCloudSave)
             return;
 

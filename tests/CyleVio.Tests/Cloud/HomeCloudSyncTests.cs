@@ -1,6 +1,7 @@
 using System.IO.Hashing;
 using System.Text;
 using Bunit;
+using CyleVio.Data;
 using CyleVio.Interfaces.Services;
 using CyleVio.Models.Cloud;
 using CyleVio.Pages;
@@ -35,6 +36,12 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
 
     private static FirebaseCloudSaveService CloudService(BunitContext page) => (FirebaseCloudSaveService)page.Services.GetRequiredService<ICloudSaveService>();
 
+    /// <summary>
+    /// A setting saved on this device, so it has a local save.
+    /// </summary>
+    private void SaveSettingLocally() => ((MemoryLocalStorage)context.Services.GetRequiredService<Blazored.LocalStorage.ILocalStorageService>())
+        .Items[typeof(GameplaySettings).ToString()] = MessagePackSerializer.Serialize(new GameplaySettings(), DataUtils.MessagePackOptions);
+
     private IRenderedComponent<IComponent> RenderSignedInHome(BunitContext? page = null)
     {
         page ??= context;
@@ -53,6 +60,7 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
     [Fact]
     public void WithoutACloudSaveTheLocalSaveIsUploadedWithItsHash()
     {
+        SaveSettingLocally();
         var page = RenderSignedInHome();
 
         page.WaitForAssertion(() => Assert.NotNull(Cloud.Save));
@@ -72,6 +80,7 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
     [Fact]
     public void AnEqualCloudHashChangesNothing()
     {
+        SaveSettingLocally();
         var page = RenderSignedInHome();
         page.WaitForAssertion(() => Assert.NotNull(Cloud.Save));
         Cloud.Metadata!.Hash = $" {Cloud.Metadata.Hash!.ToLowerInvariant()} ";
@@ -104,10 +113,33 @@ public sealed class HomeCloudSyncTests : IAsyncDisposable
     }
 
     [Fact]
+    public async Task ANewDeviceDownloadsTheCloudSaveAndAsksNothing()
+    {
+        var home = RenderSignedInHome().FindComponent<Home>();
+        await home.InvokeAsync(home.Instance.StartNewGame);
+        home.WaitForAssertion(() => Assert.NotNull(Cloud.Save), TimeSpan.FromSeconds(10));
+        await context.DisposeAsync();
+        Cloud.Calls.Clear();
+
+        // Another device: new services over an empty local storage, the same cloud.
+        await using var device = new BunitContext();
+        foreach (var service in TestServices.Register())
+            device.Services.Add(service);
+        device.Services.AddSingleton<IJSRuntime>(browser);
+        var page = RenderSignedInHome(device);
+
+        page.WaitForAssertion(() => Assert.True(page.FindComponent<Home>().Instance.HasSavedGame), TimeSpan.FromSeconds(10));
+        Assert.Contains("downloadLatestSave", Cloud.Calls);
+        Assert.DoesNotContain("uploadLatestSave", Cloud.Calls);
+        Assert.DoesNotContain("Cloud save conflict", page.Markup);
+    }
+
+    [Fact]
     public void ADifferentCloudHashAsksThePlayerWhichSaveToKeep()
     {
         Cloud.Save = [1, 2, 3];
         Cloud.Metadata = new() { Hash = "0000BEEF", SizeBytes = 3, UpdatedAt = DateTimeOffset.UtcNow };
+        SaveSettingLocally();
 
         var page = RenderSignedInHome();
 
