@@ -229,7 +229,6 @@ public class GameService : StateService<GameState>
 		await ReconcilePlayerState(player);
 
 		State.Nemesis = nemesis;
-		await SaveAsync();
 
 		if( State.PlayerData is { } failedPlayerData ) {
 			await context.RunHistory.CompleteRunAsync( RunOutcome.Defeat, failedPlayerData );
@@ -237,6 +236,10 @@ public class GameService : StateService<GameState>
 		else {
 			await context.RunHistory.CompleteRunAsync( RunOutcome.Defeat, null );
 		}
+
+		// The ended run leaves no player in the save, so the main menu offers no Continue for it.
+		State.PlayerData = null;
+		await SaveAsync();
 
 		DebugService.LogInformation($"Stored nemesis encounter with {nemesis.Cards.Count} cards and {nemesis.Items.Count} items from the player's run.");
 	}

@@ -1,3 +1,4 @@
+using Blazored.LocalStorage;
 using Bunit;
 using CyleVio.Data.Cards.Oathbound;
 using CyleVio.Data.Entities;
@@ -102,6 +103,31 @@ public sealed class RunTests : IAsyncDisposable
         dialogs.WaitForAssertion(() => Assert.Contains("Seed: 4242", dialogs.Markup));
         Assert.Contains("Defeat", dialogs.Markup);
         Assert.Contains("Visited 1 room", dialogs.Markup);
+    }
+
+    [Fact]
+    public async Task AfterADeathANewHomeOffersNoContinueAndKeepsTheDefeat()
+    {
+        await EmbarkAsync();
+        await home.InvokeAsync(() => home.FindAll(".available")[0].ClickAsync(new()));
+        var encounter = Get<IEncounterService>();
+        home.WaitForAssertion(() => Assert.Equal(CombatPhase.WaitingForInput, encounter.CurrentPhase), TimeSpan.FromSeconds(30));
+        await home.InvokeAsync(() => encounter.Player.LoseHealth(encounter.Player.Health, encounter));
+        dialogs.WaitForAssertion(() => Assert.Contains("Death...", dialogs.Markup), TimeSpan.FromSeconds(30));
+        home.WaitForAssertion(() => Assert.Single(Get<IRunHistoryService>().State.Runs), TimeSpan.FromSeconds(30));
+
+        // The reload: new services over the same local storage.
+        await using var reload = new BunitContext();
+        foreach (var service in TestServices.Register(storage: (MemoryLocalStorage)Get<ILocalStorageService>()))
+            reload.Services.Add(service);
+        reload.Services.AddSingleton<IJSRuntime>(new FakeJSRuntime());
+        var menu = reload.Render<Home>();
+
+        // The cloud box shows once Home has loaded the save.
+        menu.WaitForAssertion(() => Assert.Contains("Log in with Google", menu.Markup), TimeSpan.FromSeconds(30));
+        Assert.DoesNotContain(menu.FindAll("button"), button => button.TextContent.Trim() == "Continue");
+        Assert.Contains("New Game", menu.Markup);
+        Assert.Equal(RunOutcome.Defeat, Assert.Single(reload.Services.GetRequiredService<IRunHistoryService>().State.Runs).Outcome);
     }
 }
 

@@ -103,6 +103,9 @@ public class Encounter : RoomBase
         {
             await GameService.ReconcilePlayerState(EncounterService.Player);
             await RunHistoryService.CompleteRunAsync(RunOutcome.Victory, GameService.State.PlayerData);
+            // The ended run leaves no player in the save, so the main menu offers no Continue for it.
+            GameService.State.PlayerData = null;
+            await GameService.SaveAsync();
             await EndRunAsync<VictoryDialog>();
             return;
         }

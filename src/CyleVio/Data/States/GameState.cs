@@ -4,7 +4,7 @@ using MessagePack;
 namespace CyleVio.Data.States;
 
 /// <summary>
-/// Top-level run state; PlayerData is null until a player exists.
+/// Top-level run state; PlayerData is null until a player exists and again once the run has ended.
 /// </summary>
 [MessagePackObject(true)]
 public class GameState
