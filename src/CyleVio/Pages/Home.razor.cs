@@ -141,8 +141,9 @@ public partial class Home : RoomBase
         // the start, and the local save that cloud sync hashes and uploads is the whole save.
         await LoadAllStatesAsync();
 
-        // Apply saved gameplay settings to the browser.
+        // Apply saved gameplay and audio settings to the browser.
         await JS.InvokeVoidAsync("setCardTiltEnabled", GameplayService.State.CardTiltEnabled);
+        await AudioService.SetVolumeAsync(AudioService.State.MasterVolume);
         // Also called on load, so a save that was restored without a run entry gets one.
         await RunHistoryService.EnsureActiveRunAsync(GameService.State.PlayerData, RandomService.State.Seed);
 

@@ -12,6 +12,8 @@ internal sealed class FakeJSRuntime : IJSRuntime
 {
     public Dictionary<string, object?> Globals { get; } = new();
     public List<string> Calls { get; } = [];
+    /// <summary>The arguments of each identifier's latest call.</summary>
+    public Dictionary<string, object?[]?> LastArgs { get; } = new();
     public FakeCloudModule Cloud { get; } = new();
 
     public ValueTask<TValue> InvokeAsync<TValue>(string identifier, object?[]? args) => InvokeAsync<TValue>(identifier, default, args);
@@ -19,6 +21,7 @@ internal sealed class FakeJSRuntime : IJSRuntime
     public ValueTask<TValue> InvokeAsync<TValue>(string identifier, CancellationToken cancellationToken, object?[]? args)
     {
         Calls.Add(identifier);
+        LastArgs[identifier] = args;
         var result = identifier == "import" ? Cloud : Globals.GetValueOrDefault(identifier);
         return ValueTask.FromResult(result is TValue value ? value : default!);
     }

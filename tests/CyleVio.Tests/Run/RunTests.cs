@@ -103,6 +103,22 @@ public sealed class RunTests : IAsyncDisposable
         Assert.Contains("Defeat", dialogs.Markup);
         Assert.Contains("Visited 1 room", dialogs.Markup);
     }
+
+    [Fact]
+    public async Task TheSavedVolumeIsAppliedAtStart()
+    {
+        var audio = Get<IAudioService>();
+        audio.State.MasterVolume = 0.3;
+        audio.State.SfxVolume = 0.5;
+        await audio.SaveAsync();
+        audio.ResetState();
+        var browser = (FakeJSRuntime)Get<IJSRuntime>();
+
+        // A reload: Home starts again and reads the saved settings, with no Settings dialog opened.
+        var reload = context.Render<Home>();
+
+        reload.WaitForAssertion(() => Assert.Equal(0.15, (double)browser.LastArgs["audioPlayer.setVolume"]![0]!, 6), TimeSpan.FromSeconds(30));
+    }
 }
 
 public class EncounterEndTests
