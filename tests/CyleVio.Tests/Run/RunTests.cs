@@ -86,6 +86,38 @@ public sealed class RunTests : IAsyncDisposable
     }
 
     [Fact]
+    public async Task ARewardTakenInTreasureIsStillThePlayersInTheMimicFight()
+    {
+        await EmbarkAsync();
+        var map = Get<IMapService>();
+        var treasure = Get<ITreasureService>();
+        var equipment = -1;
+        // Each Collect rolls the mimic afresh; a mimic before a reward is taken leads into a new treasure room.
+        for (var i = 0; i < 40 && (equipment < 0 || map.CurrentRoom is not EncounterRoom); i++)
+        {
+            if (map.CurrentRoom is not TreasureRoom)
+            {
+                var previous = treasure.Player;
+                await home.InvokeAsync(() => map.EnterRoom(TreasureRoomFactory.Create(RoomDataGenerator.CreateTreasure(Get<IRandomService>(), typeof(OathboundData)))));
+                home.WaitForAssertion(() => Assert.NotSame(previous, treasure.Player), TimeSpan.FromSeconds(30));
+            }
+            await Click(home, "Collect");
+            home.WaitForAssertion(() => Assert.True(map.CurrentRoom is EncounterRoom || dialogs.Markup.Contains("reward-0")), TimeSpan.FromSeconds(30));
+            if (map.CurrentRoom is EncounterRoom) continue;
+            if (equipment < 0)
+            {
+                equipment = treasure.Player.Equipment.Count + 1;
+                await dialogs.InvokeAsync(() => dialogs.Find("#reward-1").ClickAsync(new()));
+                home.WaitForAssertion(() => Assert.Equal(equipment, treasure.Player.Equipment.Count), TimeSpan.FromSeconds(30));
+            }
+            await Click(dialogs, "Cancel");
+            dialogs.WaitForAssertion(() => Assert.DoesNotContain("reward-0", dialogs.Markup), TimeSpan.FromSeconds(30));
+        }
+
+        home.WaitForAssertion(() => Assert.Equal(equipment, Get<IEncounterService>().Player.Equipment.Count), TimeSpan.FromSeconds(30));
+    }
+
+    [Fact]
     public async Task RunHistoryShowsFinishedRunsOrTheEmptyMessage()
     {
         // Both openers wait for the dialog to close, so they are not awaited.

@@ -48,6 +48,7 @@ public class Treasure : RoomBase
             TreasureService.State.TreasureViewed = true;
             // The mimic path never opens the dialog and never builds rewards, so a later Collect
             // in this room can still create them.
+            await GameService.ReconcilePlayerState(TreasureService.Player);
             await MapService.EnterRoom(encounter);
             
             return;
