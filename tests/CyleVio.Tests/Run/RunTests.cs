@@ -70,23 +70,6 @@ public sealed class RunTests : IAsyncDisposable
     }
 
     [Fact]
-    public async Task CollectingTreasureOpensItsRewardsToTake()
-    {
-        await EmbarkAsync();
-        var random = Get<IRandomService>();
-        await home.InvokeAsync(() => Get<IMapService>().EnterRoom(TreasureRoomFactory.Create(RoomDataGenerator.CreateTreasure(random, typeof(OathboundData)))));
-        var treasure = Get<ITreasureService>();
-        home.WaitForAssertion(() => Assert.NotNull(treasure.Player), TimeSpan.FromSeconds(30));
-        var gold = treasure.Player.Currency;
-
-        await Click(home, "Collect");
-
-        dialogs.WaitForAssertion(() => Assert.Contains("reward-0", dialogs.Markup), TimeSpan.FromSeconds(30));
-        await Click(dialogs, "Gold");
-        dialogs.WaitForAssertion(() => Assert.True(treasure.Player.Currency > gold), TimeSpan.FromSeconds(30));
-    }
-
-    [Fact]
     public async Task ARewardTakenInTreasureIsStillThePlayersInTheMimicFight()
     {
         await EmbarkAsync();

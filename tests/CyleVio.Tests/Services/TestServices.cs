@@ -1,5 +1,6 @@
 using Blazored.LocalStorage;
 using CyleVio.Services;
+using CyleVio.Utils;
 using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -16,6 +17,8 @@ internal static class TestServices
     public static ServiceCollection Register(Dictionary<string, string?>? settings = null, MemoryLocalStorage? storage = null)
     {
         var services = new ServiceCollection();
+        // The program's one MapService wires this static once; each test's services start as a new program.
+        RoomDataGenerator.GameStateProvider = null;
         var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings ?? []).Build();
         ServiceRegistration.RegisterServices(services, configuration);
         services.AddSingleton<ILocalStorageService>(storage ?? new MemoryLocalStorage());
