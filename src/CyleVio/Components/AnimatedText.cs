@@ -106,6 +106,8 @@ namespace CyleVio.Components
             if (_previousText != Text)
             {
                 _previousText = Text;
+                cancellationTokenSource.Cancel();
+                cancellationTokenSource = new CancellationTokenSource();
                 await AnimateAsync(cancellationTokenSource.Token);
             }
         }
@@ -120,12 +122,16 @@ namespace CyleVio.Components
             showAll = false;
 
             // 파싱해서 Region 리스트로 변환
-            _regions = ParseTextWithEffects(Text, Group);
+            var regions = ParseTextWithEffects(Text, Group);
+            _regions = regions;
             _visibleRegions.Clear();
+            var pendingEffects = new List<TextRegion>();
 
-            for (int i = 0; i < _regions.Count; i++)
+            for (int i = 0; i < regions.Count; i++)
             {
-                TextRegion region = _regions[i];
+                // A newer text replaced the regions; this run stops.
+                if (_regions != regions) return;
+                TextRegion region = regions[i];
                 // Regions keep being added after a skip so the final render shows the whole text
                 // at once.
                 _visibleRegions.Add(region);
@@ -145,7 +151,9 @@ namespace CyleVio.Components
                     await JS.InvokeVoidAsync("animateTypewriterAppear", region.Id, AppearAnimation.ToString());
 
                 // 이펙트가 있으면 텍스트 등장 후 즉시 효과 추가
-                if (region.IsEffect)
+                if (region.IsEffect && token.IsCancellationRequested)
+                    pendingEffects.Add(region);
+                else if (region.IsEffect)
                     await JS.InvokeVoidAsync("gsapTextEffects.richEffect", region.Id, region.Effect, region.Speed, region.Repeat);
 
                 // 다음 글자까지 대기
@@ -168,8 +176,19 @@ namespace CyleVio.Components
                 }
             }
 
+            if (_regions != regions) return;
+
             if (showAll)
                 StateHasChanged();
+
+            // Effects of regions released after a skip are applied once their spans are rendered.
+            if (pendingEffects.Count > 0)
+            {
+                await Task.Delay(10);
+                if (_regions != regions) return;
+                foreach (var pending in pendingEffects)
+                    await JS.InvokeVoidAsync("gsapTextEffects.richEffect", pending.Id, pending.Effect, pending.Speed, pending.Repeat);
+            }
 
             // A skip already called Complete, so OnComplete fires once per run either way.
             if (!IsComplete)
