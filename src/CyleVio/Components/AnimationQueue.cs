@@ -40,6 +40,7 @@ namespace CyleVio.Components
             foreach (var clone in clones)
             {
                 __builder.OpenComponent<AnimatedComponent>(0);
+                __builder.SetKey(clone);
                 __builder.AddComponentParameter(1, "StartX", (object) clone.X);
                 __builder.AddComponentParameter(2, "StartY", (object) clone.Y);
                 // The lambda captures this clone, so completion removes exactly the item that
