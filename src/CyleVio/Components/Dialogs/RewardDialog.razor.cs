@@ -79,6 +79,11 @@ namespace CyleVio.Components.Dialogs
         [Parameter] public IRoom? Room { get; set; }
 
         /// <summary>
+        /// Rewards whose collection is currently in progress.
+        /// </summary>
+        private readonly HashSet<IReward> _collecting = new();
+
+        /// <summary>
         /// Closes the dialog with success result.
         /// </summary>
         private async Task Submit()
@@ -147,13 +152,17 @@ namespace CyleVio.Components.Dialogs
         /// </summary>
         public async Task Collect(IReward reward)
         {
-            // Guards against a second click on the same reward after it was collected, so a reward
-            // is never collected or recorded twice.
-            if (Rewards.Contains(reward))
+            // Guards against a second click on the same reward while or after it is collected, so
+            // a reward is never collected or recorded twice.
+            if (Rewards.Contains(reward) && _collecting.Add(reward))
             {
                 // Plain rewards take no model data; the reward's own Collect decides success, and
                 // on failure nothing is removed, sounded or recorded.
                 var success = await reward.Collect(Player, null);
+                if (!success)
+                {
+                    _collecting.Remove(reward);
+                }
 
                 if (success)
                 {
@@ -162,6 +171,7 @@ namespace CyleVio.Components.Dialogs
                     // state.
                     await PlayLootSoundAsync(reward);
                     Rewards.Remove(reward);
+                    _collecting.Remove(reward);
                     // The room keeps its own reward list, so the reward is removed there too;
                     // otherwise reopening the room would offer it again.
                     Room?.Rewards.Remove(reward);
