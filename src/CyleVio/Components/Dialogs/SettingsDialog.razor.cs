@@ -31,6 +31,28 @@ public class SettingsDialog : ComponentBase
     [CascadingParameter]
     private IMudDialogInstance MudDialog { get; set; } = null!;
 
+    private double _masterVolume;
+    private double _sfxVolume;
+    private double _musicVolume;
+    private double _speed;
+    private bool _cardTiltEnabled;
+    private ParticleLevel _particleLevel;
+
+    protected override void OnInitialized()
+    {
+        TakeSnapshot();
+    }
+
+    private void TakeSnapshot()
+    {
+        _masterVolume = AudioService.State.MasterVolume;
+        _sfxVolume = AudioService.State.SfxVolume;
+        _musicVolume = AudioService.State.MusicVolume;
+        _speed = GameplayService.State.Speed;
+        _cardTiltEnabled = GameplayService.State.CardTiltEnabled;
+        _particleLevel = GameplayService.State.ParticleLevel;
+    }
+
     private async Task Save()
     {
         // The slider only changes State.MasterVolume. This call pushes the value to playback
@@ -46,9 +68,16 @@ public class SettingsDialog : ComponentBase
 
     private async Task Cancel()
     {
+        // The sliders and switches write straight to State, so the values captured when the
+        // dialog opened are put back, and the JS tilt flag is reverted to match.
+        AudioService.State.MasterVolume = _masterVolume;
+        AudioService.State.SfxVolume = _sfxVolume;
+        AudioService.State.MusicVolume = _musicVolume;
+        GameplayService.State.Speed = _speed;
+        GameplayService.State.CardTiltEnabled = _cardTiltEnabled;
+        GameplayService.State.ParticleLevel = _particleLevel;
+        await UpdateCardTiltAsync(_cardTiltEnabled);
         await AudioService.PlaySoundAsync("UI Page Flipping 01");
-        // Edits already made to State stay in memory after Cancel, because the sliders and
-        // switches write straight to it. The JS tilt flag is not reverted either.
         MudDialog.Cancel();
     }
 
@@ -60,6 +89,7 @@ public class SettingsDialog : ComponentBase
         GameplayService.ResetState();
         await AudioService.SaveAsync();
         await GameplayService.SaveAsync();
+        TakeSnapshot();
         // JS holds its own copy of the tilt flag, so after a reset it has to be told the default
         // value.
         await UpdateCardTiltAsync(GameplayService.State.CardTiltEnabled);
