@@ -18,10 +18,21 @@ namespace CyleVio.Models.Cards.Dredgecaller
         {
         }
 
-        public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+        private Task _pendingDraws = Task.CompletedTask;
+
+        public async Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
         {
             ResolvePlayerEffects(player, random, encounter);
-            return Task.FromResult(true);
+            await _pendingDraws;
+            return true;
+        }
+
+        private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
+        {
+            for (int i = 0; i < BaseDrawAmount; i++)
+            {
+                await player.DrawAnimatedAsync(encounter);
+            }
         }
 
         public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
@@ -43,12 +54,9 @@ namespace CyleVio.Models.Cards.Dredgecaller
                 player.Mana = player.MaxMana;
             }
 
-            for (int i = 0; i < BaseDrawAmount; i++)
-            {
-                // The draws are not awaited because this method is synchronous, so they start at
-                // once and run concurrently.
-                player.DrawAnimatedAsync(encounter);
-            }
+            // The draws run one after another; this method is synchronous, so UseOnPlayer awaits
+            // the resulting task.
+            _pendingDraws = DrawCardsAsync(player, encounter);
         }
     }
 }
