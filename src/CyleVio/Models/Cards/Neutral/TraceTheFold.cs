@@ -21,7 +21,7 @@ public class TraceTheFold : SkillCard, IPlayerTargetable, IDiscardable, IDraggab
     {
     }
 
-    public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+    public async Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
     {
         // The check comes before the increment, so the first play (count 0) leaves the card in the
         // deck and the second play exhausts it.
@@ -30,21 +30,25 @@ public class TraceTheFold : SkillCard, IPlayerTargetable, IDiscardable, IDraggab
             ExhaustWhenPlayed = true;
         }
 
-        ResolvePlayerEffects(player, random, encounter);
+        await DrawSequentiallyAsync(player, encounter);
         _plays += 1;
         // The description shows the play count, so it has to be rebuilt after the increment.
         UpdateDescription();
         NotifyChanged();
-        return Task.FromResult(true);
+        return true;
     }
 
     public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
     {
+        // The draws run one after another; this synchronous override cannot wait for them to finish.
+        _ = DrawSequentiallyAsync(player, encounter);
+    }
+
+    private async Task DrawSequentiallyAsync(IPlayer player, IEncounterService encounter)
+    {
         for (var i = 0; i < BaseDrawAmount; i++)
         {
-            // Each draw is started without being awaited, so the draws may still be running when
-            // the method returns.
-            player.DrawAnimatedAsync(encounter);
+            await player.DrawAnimatedAsync(encounter);
         }
     }
 
