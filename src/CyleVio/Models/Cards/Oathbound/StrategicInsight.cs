@@ -16,10 +16,10 @@ namespace CyleVio.Models.Cards.Oathbound
     {
         public StrategicInsight(StrategicInsightData data) : base(data) { }
 
-        public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+        public async Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
         {
-            ResolvePlayerEffects(player, random, encounter);
-            return Task.FromResult(true);
+            await DrawCardsAsync(player, encounter);
+            return true;
         }
 
         /// <summary>
@@ -28,9 +28,14 @@ namespace CyleVio.Models.Cards.Oathbound
         /// </summary>
         public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
         {
+            _ = DrawCardsAsync(player, encounter);
+        }
+
+        private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
+        {
             for (var i = 0; i < BaseDrawAmount; i++)
             {
-                player.DrawAnimatedAsync(encounter);
+                await player.DrawAnimatedAsync(encounter);
             }
         }
     }
