@@ -104,7 +104,7 @@ public abstract class Enemy
 				CurrentWeightedMove.ConsecutiveUses = 1;
 			}
 
-			// The cooldown is set here and ticked before the next choice, so a cooldown of 1 skips
+			// The cooldown is set here and ticked before the next choice, so a cooldown of 2 skips
 			// exactly one turn.
 			CurrentWeightedMove.CooldownRemaining = CurrentWeightedMove.Cooldown;
 		}
@@ -184,7 +184,7 @@ public abstract class Enemy
 					new Rgba(0.8, 0.1, 0.1)));
 			Bleed -= 1;
 			await encounter.CheckCombatEnded();
-			if (encounter.CurrentPhase == CombatPhase.CombatEnded)
+			if (encounter.CurrentPhase == CombatPhase.CombatEnded || Health <= 0)
 				return;
 		}
 
@@ -198,7 +198,7 @@ public abstract class Enemy
 			
 			Poison -= 1;
 			await encounter.CheckCombatEnded();
-			if (encounter.CurrentPhase == CombatPhase.CombatEnded)
+			if (encounter.CurrentPhase == CombatPhase.CombatEnded || Health <= 0)
 				return;
 		}
 
