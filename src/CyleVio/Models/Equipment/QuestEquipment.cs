@@ -85,12 +85,14 @@ public class QuestEquipment<TData> : Equipment<TData>, IResolveEnemyDefeated, IR
         encounter.CombatEnded += OnCombatEnded;
 
         // Everything is removed and then re-applied, so stat changes never stack across combats.
+        var health = player.Health;
         RemovePenalty(player);
         RemoveBonus(player);
 
         if (Completed)
         {
             ApplyBonus(player);
+            player.Health = Math.Min(health, player.MaxHealth);
         }
         else
         {
