@@ -450,6 +450,7 @@ public partial class Home : RoomBase
             }
 
             UpdateCloudMetadataFromPayload(cloudPayload, payload.Length, preserveTimestamp: true);
+            hasPendingCloudConflict = false;
             await RefreshCloudMetadataAsync();
         }
         catch (Exception ex)
@@ -606,6 +607,9 @@ public partial class Home : RoomBase
                     await GameService.Context.LocalStorage.SetItemAsync(pair.Key, pair.Value);
                 }
             }
+
+            // The services reload the restored storage, so no cloud state stays in memory.
+            await LoadAllStatesAsync();
 
             throw;
         }
@@ -825,10 +829,10 @@ public partial class Home : RoomBase
                     }
 
                     break;
-                // A cancelled or dismissed dialog changes neither save. The conflict flag is
-                // cleared below, so a later evaluation can prompt again.
+                // A cancelled or dismissed dialog changes neither save. The conflict flag stays
+                // set, so automatic sync does not overwrite either save until the player resolves it.
                 default:
-                    break;
+                    return;
             }
 
             hasPendingCloudConflict = false;
