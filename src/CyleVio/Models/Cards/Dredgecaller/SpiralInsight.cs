@@ -18,20 +18,28 @@ namespace CyleVio.Models.Cards.Dredgecaller
         {
         }
 
-        public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+        private Task _pendingDraws = Task.CompletedTask;
+
+        public async Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
         {
             ResolvePlayerEffects(player, random, encounter);
-            return Task.FromResult(true);
+            await _pendingDraws;
+            return true;
+        }
+
+        private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
+        {
+            for (int i = 0; i < BaseDrawAmount; i++)
+            {
+                await player.DrawAnimatedAsync(encounter);
+            }
         }
 
         public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
         {
-            for (int i = 0; i < BaseDrawAmount; i++)
-            {
-                // The draws are not awaited because this method is synchronous, so they start
-                // before the health cost is paid.
-                player.DrawAnimatedAsync(encounter);
-            }
+            // The draws run one after another and start before the health cost is paid; this
+            // method is synchronous, so UseOnPlayer awaits the resulting task.
+            _pendingDraws = DrawCardsAsync(player, encounter);
 
             if (player is Entities.Player playerEntity)
             {

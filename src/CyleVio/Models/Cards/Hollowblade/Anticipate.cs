@@ -16,19 +16,23 @@ public class Anticipate : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
     {
     }
 
-    public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
+    public async Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
     {
-        ResolvePlayerEffects(player, random, encounter);
-        return Task.FromResult(true);
+        await DrawCardsAsync(player, encounter);
+        return true;
     }
 
     public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
     {
-        // With BaseDrawAmount 0 the loop does nothing. The draws are started without being
-        // awaited, so they may finish after the card resolves.
+        _ = DrawCardsAsync(player, encounter);
+    }
+
+    private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
+    {
+        // With BaseDrawAmount 0 the loop does nothing. The draws run one after another.
         for (var i = 0; i < BaseDrawAmount; i++)
         {
-            player.DrawAnimatedAsync(encounter);
+            await player.DrawAnimatedAsync(encounter);
         }
     }
 }
