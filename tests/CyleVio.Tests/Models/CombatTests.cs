@@ -3,6 +3,7 @@ using CyleVio.Data.Cards.Gravetender;
 using CyleVio.Data.Cards.Oathbound;
 using CyleVio.Data.Entities;
 using CyleVio.Data.Entities.Enemies;
+using CyleVio.Data.Equipment;
 using CyleVio.Data.Items;
 using CyleVio.Factories;
 using CyleVio.Interfaces;
@@ -36,9 +37,12 @@ public class CombatTests : IDisposable
     /// <summary>
     /// Starts the fight; the player draws its whole deck on the first turn.
     /// </summary>
-    private async Task<Player> StartFight(params CardData[] deck)
+    private Task<Player> StartFight(params CardData[] deck) =>
+        StartFight(new PlayerData { Deck = [.. deck], DrawCount = deck.Length, Inventory = [new HealingItemData(), new ThrowingKnifeData()] });
+
+    private async Task<Player> StartFight(PlayerData data)
     {
-        var player = PlayerFactory.Create(new PlayerData { Deck = [.. deck], DrawCount = deck.Length, Inventory = [new HealingItemData(), new ThrowingKnifeData()] });
+        var player = PlayerFactory.Create(data);
         _encounter.Player = player;
         _encounter.State.PlayerData = player.Data;
         _encounter.Enemies[_rat.Id] = _rat;
@@ -128,5 +132,39 @@ public class CombatTests : IDisposable
         Assert.Equal(_rat.MaxHealth - 6, _rat.Health);
         Assert.Empty(player.Inventory);
         Assert.DoesNotContain(salve, _encounter.Models);
+    }
+
+    [Fact]
+    public async Task AnEnemyKilledByItsBleedDoesNotActWhileAnotherFightsOn()
+    {
+        var other = (Enemy)EnemyFactory.Create(new RatData());
+        _encounter.Enemies[other.Id] = other;
+        var player = await StartFight(new Strike_OathboundData());
+        _rat.Bleed = _rat.Health;
+        await _encounter.EndPlayerTurn();
+
+        Assert.Equal(0, _rat.Health);
+        // Only the other rat's opening Sap Strike lands.
+        Assert.Equal(player.MaxHealth - 4, player.Health);
+    }
+
+    [Fact]
+    public async Task ACompletedQuestsMaxHealthBonusCostsNoHealthInTheNextFight()
+    {
+        var player = await StartFight(new PlayerData { Deck = [new Strike_OathboundData()], DrawCount = 1, Equipment = [new HeartwoodIdolData { CurrentAmount = 7 }] });
+        var maxHealth = player.MaxHealth;
+        await _rat.OnHit(_rat.Health + _rat.Block, _encounter, player);
+        for (var i = 0; i < 300 && _encounter.CurrentPhase != CombatPhase.CombatEnded; i++) await Task.Delay(10);
+        Assert.Equal(maxHealth + 8, player.MaxHealth);
+
+        // Healed to full, the player starts the next fight with all of it.
+        player.Health = player.MaxHealth;
+        var next = (Enemy)EnemyFactory.Create(new RatData());
+        _encounter.Enemies.Clear();
+        _encounter.Enemies[next.Id] = next;
+        await _encounter.StartCombat();
+
+        Assert.Equal(maxHealth + 8, player.MaxHealth);
+        Assert.Equal(player.MaxHealth, player.Health);
     }
 }
