@@ -325,19 +325,19 @@ public class CardComponent : ObservableComponentBase<ICard>
             __builder.OpenElement(0, "div");
             // The element id is built from the card Id, so two cards with the same Id on one page
             // get the same id.
-            __builder.AddAttribute(1, "id", (string)$"card-{ObservedData.Id}");
+            __builder.AddAttribute(1, "id", $"card-{ObservedData.Id}");
             __builder.AddAttribute(2, "class", "card-wrapper");
             // CardRef element reference capture
             __builder.AddElementReferenceCapture(3, __value => { CardRef = __value; });
             __builder.OpenComponent<MudTooltip>(4);
-            __builder.AddComponentParameter(5, "Text", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(KeywordTooltip));
+            __builder.AddComponentParameter(5, "Text", KeywordTooltip);
             // One-second delay so the keyword tooltip does not pop up on a quick hover.
-            __builder.AddComponentParameter(6, "Delay", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<double>(1000));
+            __builder.AddComponentParameter(6, "Delay", 1000d);
             __builder.AddAttribute(7, "ChildContent", (RenderFragment)(__builder2 =>
             {
                 __builder2.OpenComponent<MudCard>(8);
-                __builder2.AddComponentParameter(9, "Elevation", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(5));
-                __builder2.AddComponentParameter(10, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>($"card mx-0 my-2 border-4 border-solid mud-border-lines-default {CardRarityClass} {DraggableStyle(ObservedData, EncounterService)}"));
+                __builder2.AddComponentParameter(9, "Elevation", 5);
+                __builder2.AddComponentParameter(10, "Class", $"card mx-0 my-2 border-4 border-solid mud-border-lines-default {CardRarityClass} {DraggableStyle(ObservedData, EncounterService)}");
                 __builder2.AddAttribute(11, "ChildContent", (RenderFragment)(__builder3 =>
                 {
                     __builder3.OpenComponent<MudCardContent>(12);
@@ -347,10 +347,10 @@ public class CardComponent : ObservableComponentBase<ICard>
                         __builder4.OpenElement(15, "div");
                         __builder4.AddAttribute(16, "class", "card-wrapper d-flex flex-grow-1");
                         __builder4.OpenComponent<MudStack>(17);
-                        __builder4.AddComponentParameter(18, "Spacing", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
+                        __builder4.AddComponentParameter(18, "Spacing", 0);
                         __builder4.AddComponentParameter(19, "Class", "mud-badge mud-elevation-0 resource-badge-stack");
-                        __builder4.AddComponentParameter(20, "AlignItems", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<AlignItems?>(AlignItems.Start));
-                        __builder4.AddComponentParameter(21, "Justify", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Justify?>(Justify.FlexStart));
+                        __builder4.AddComponentParameter(20, "AlignItems", AlignItems.Start);
+                        __builder4.AddComponentParameter(21, "Justify", Justify.FlexStart);
                         __builder4.AddAttribute(22, "ChildContent", (RenderFragment)(__builder5 =>
                         {
                             // Unplayable cards never show cost badges, and costs of zero are
@@ -374,13 +374,13 @@ public class CardComponent : ObservableComponentBase<ICard>
                         __builder4.CloseComponent();
                         __builder4.AddMarkupContent(29, "\n\n                ");
                         __builder4.OpenComponent<MudStack>(30);
-                        __builder4.AddComponentParameter(31, "Spacing", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(2));
+                        __builder4.AddComponentParameter(31, "Spacing", 2);
                         __builder4.AddComponentParameter(32, "Class", "flex-grow-1");
                         __builder4.AddAttribute(33, "ChildContent", (RenderFragment)(__builder5 =>
                         {
                             __builder5.OpenComponent<MudText>(34);
-                            __builder5.AddComponentParameter(35, "Typo", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Typo>(Typo.body2));
-                            __builder5.AddComponentParameter(36, "Align", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Align>(Align.Center));
+                            __builder5.AddComponentParameter(35, "Typo", Typo.body2);
+                            __builder5.AddComponentParameter(36, "Align", Align.Center);
                             __builder5.AddAttribute(37, "ChildContent", (RenderFragment)(__builder6 =>
                             {
                                 __builder6.AddContent(38, ObservedData.Name);
@@ -393,24 +393,24 @@ public class CardComponent : ObservableComponentBase<ICard>
                             {
                                 __builder5.OpenComponent<MudIcon>(39);
                                 __builder5.AddComponentParameter(40, "Class", "align-self-center mb-2");
-                                __builder5.AddComponentParameter(41, "Icon", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(ObservedData.Icon));
-                                __builder5.AddComponentParameter(42, "Color", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Color>(ObservedData.Color));
-                                __builder5.AddComponentParameter(43, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Size>(Size.Medium));
+                                __builder5.AddComponentParameter(41, "Icon", ObservedData.Icon);
+                                __builder5.AddComponentParameter(42, "Color", ObservedData.Color);
+                                __builder5.AddComponentParameter(43, "Size", Size.Medium);
                                 __builder5.CloseComponent();
                             }
                             else
                             {
                                 __builder5.OpenComponent<MudImage>(44);
-                                __builder5.AddComponentParameter(45, "Src", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(ObservedData.Image));
-                                __builder5.AddComponentParameter(46, "ObjectFit", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<ObjectFit>(ObjectFit.Contain));
+                                __builder5.AddComponentParameter(45, "Src", ObservedData.Image);
+                                __builder5.AddComponentParameter(46, "ObjectFit", ObjectFit.Contain);
                                 __builder5.AddComponentParameter(47, "Class", "rounded-sm");
                                 __builder5.CloseComponent();
                             }
 
                             __builder5.OpenComponent<MudText>(48);
                             __builder5.AddComponentParameter(49, "Class", "d-flex flex-grow-1 align-center justify-center");
-                            __builder5.AddComponentParameter(50, "Align", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Align>(Align.Center));
-                            __builder5.AddComponentParameter(51, "Typo", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Typo>(Typo.button));
+                            __builder5.AddComponentParameter(50, "Align", Align.Center);
+                            __builder5.AddComponentParameter(51, "Typo", Typo.button);
                             __builder5.AddAttribute(52, "ChildContent", (RenderFragment)(__builder6 =>
                             {
                                 __builder6.AddContent(53, DisplayDescription);
@@ -418,15 +418,15 @@ public class CardComponent : ObservableComponentBase<ICard>
                             __builder5.CloseComponent();
                             __builder5.AddMarkupContent(54, "\n                    ");
                             __builder5.OpenComponent<MudStack>(55);
-                            __builder5.AddComponentParameter(56, "Spacing", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
-                            __builder5.AddComponentParameter(57, "Row", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
+                            __builder5.AddComponentParameter(56, "Spacing", 0);
+                            __builder5.AddComponentParameter(57, "Row", true);
                             __builder5.AddComponentParameter(58, "Class", "absolute");
                             __builder5.AddComponentParameter(59, "Style", "left: 2px; bottom: 2px;");
                             __builder5.AddAttribute(60, "ChildContent", (RenderFragment)(__builder6 =>
                             {
                                 __builder6.OpenComponent<MudIcon>(61);
-                                __builder6.AddComponentParameter(62, "Icon", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(ObservedData.Icon));
-                                __builder6.AddComponentParameter(63, "Color", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Color>(Color.Surface));
+                                __builder6.AddComponentParameter(62, "Icon", ObservedData.Icon);
+                                __builder6.AddComponentParameter(63, "Color", Color.Surface);
                                 __builder6.AddComponentParameter(64, "Style", "width: 10px; height: 10px");
                                 __builder6.CloseComponent();
                             }));
