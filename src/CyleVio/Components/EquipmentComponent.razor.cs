@@ -60,27 +60,27 @@ public class EquipmentComponent : ObservableComponentBase<IEquipment>
         // element holding the tooltip and card.
         __builder.AddElementReferenceCapture(3, (__value) => { this.CardRef = __value; });
         __builder.OpenComponent<global::MudBlazor.MudTooltip>(4);
-        __builder.AddComponentParameter(5, "Text", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(this.KeywordTooltip));
+        __builder.AddComponentParameter(5, "Text", this.KeywordTooltip);
         // The keyword tooltip appears only after one second of hovering, so it does not flash
         // while the pointer moves across the hand.
-        __builder.AddComponentParameter(6, "Delay", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Double>(1000));
+        __builder.AddComponentParameter(6, "Delay", 1000d);
         __builder.AddAttribute(7, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.OpenComponent<global::MudBlazor.MudCard>(8);
-            __builder2.AddComponentParameter(9, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(5));
+            __builder2.AddComponentParameter(9, "Elevation", 5);
             // The rarity class goes last so its border rule can override the default border color
             // given before it.
-            __builder2.AddComponentParameter(10, "Class", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>("card mx-0 my-2 border-4 border-solid mud-border-lines-default " + EquipmentRarityClass));
+            __builder2.AddComponentParameter(10, "Class", "card mx-0 my-2 border-4 border-solid mud-border-lines-default " + EquipmentRarityClass);
             __builder2.AddAttribute(11, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                 __builder3.OpenComponent<global::MudBlazor.MudCardContent>(12);
                 __builder3.AddComponentParameter(13, "Class", "d-flex pa-2");
                 __builder3.AddAttribute(14, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                     __builder4.OpenComponent<global::MudBlazor.MudStack>(15);
-                    __builder4.AddComponentParameter(16, "Spacing", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(2));
+                    __builder4.AddComponentParameter(16, "Spacing", 2);
                     __builder4.AddComponentParameter(17, "Class", "flex-grow-1");
                     __builder4.AddAttribute(18, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                         __builder5.OpenComponent<global::MudBlazor.MudText>(19);
-                        __builder5.AddComponentParameter(20, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.body2));
-                        __builder5.AddComponentParameter(21, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
+                        __builder5.AddComponentParameter(20, "Typo", global::MudBlazor.Typo.body2);
+                        __builder5.AddComponentParameter(21, "Align", global::MudBlazor.Align.Center);
                         __builder5.AddAttribute(22, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                             __builder6.AddContent(23, ObservedData.Name);
                         }
@@ -93,16 +93,16 @@ public class EquipmentComponent : ObservableComponentBase<IEquipment>
                         {
                             __builder5.OpenComponent<global::MudBlazor.MudIcon>(24);
                             __builder5.AddComponentParameter(25, "Class", "align-self-center mb-2");
-                            __builder5.AddComponentParameter(26, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(ObservedData.Icon));
-                            __builder5.AddComponentParameter(27, "Color", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(ObservedData.Color));
-                            __builder5.AddComponentParameter(28, "Size", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Size>(global::MudBlazor.Size.Medium));
+                            __builder5.AddComponentParameter(26, "Icon", ObservedData.Icon);
+                            __builder5.AddComponentParameter(27, "Color", ObservedData.Color);
+                            __builder5.AddComponentParameter(28, "Size", global::MudBlazor.Size.Medium);
                             __builder5.CloseComponent();
                         }
                         else
                         {
                             __builder5.OpenComponent<global::MudBlazor.MudImage>(29);
-                            __builder5.AddComponentParameter(30, "Src", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(ObservedData.Image));
-                            __builder5.AddComponentParameter(31, "ObjectFit", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.ObjectFit>(global::MudBlazor.ObjectFit.Contain));
+                            __builder5.AddComponentParameter(30, "Src", ObservedData.Image);
+                            __builder5.AddComponentParameter(31, "ObjectFit", global::MudBlazor.ObjectFit.Contain);
                             __builder5.AddComponentParameter(32, "Class", "rounded-sm");
                             __builder5.CloseComponent();
                         }
@@ -111,8 +111,8 @@ public class EquipmentComponent : ObservableComponentBase<IEquipment>
                         // The description grows to take the leftover height and is centered inside
                         // it, so cards with short text keep their image or icon at the top.
                         __builder5.AddComponentParameter(34, "Class", "d-flex flex-grow-1 align-center justify-center");
-                        __builder5.AddComponentParameter(35, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
-                        __builder5.AddComponentParameter(36, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
+                        __builder5.AddComponentParameter(35, "Align", global::MudBlazor.Align.Center);
+                        __builder5.AddComponentParameter(36, "Typo", global::MudBlazor.Typo.caption);
                         __builder5.AddAttribute(37, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                             __builder6.AddContent(38, ObservedData.Description);
                         }
@@ -120,8 +120,8 @@ public class EquipmentComponent : ObservableComponentBase<IEquipment>
                         __builder5.CloseComponent();
                         __builder5.AddMarkupContent(39, "\n                ");
                         __builder5.OpenComponent<global::MudBlazor.MudStack>(40);
-                        __builder5.AddComponentParameter(41, "Spacing", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(0));
-                        __builder5.AddComponentParameter(42, "Row", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+                        __builder5.AddComponentParameter(41, "Spacing", 0);
+                        __builder5.AddComponentParameter(42, "Row", true);
                         // This small icon is pinned to the card's bottom left corner and shifted
                         // half its height below the edge and four pixels left, so it sits across
                         // the border. It uses the same Icon as the main icon but in the surface
@@ -129,8 +129,8 @@ public class EquipmentComponent : ObservableComponentBase<IEquipment>
                         __builder5.AddComponentParameter(43, "Style", "position: absolute; left: 0; bottom: 0; transform: translate(-4px, 50%);");
                         __builder5.AddAttribute(44, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder6) => {
                             __builder6.OpenComponent<global::MudBlazor.MudIcon>(45);
-                            __builder6.AddComponentParameter(46, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(ObservedData.Icon));
-                            __builder6.AddComponentParameter(47, "Color", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Surface));
+                            __builder6.AddComponentParameter(46, "Icon", ObservedData.Icon);
+                            __builder6.AddComponentParameter(47, "Color", global::MudBlazor.Color.Surface);
                             __builder6.AddComponentParameter(48, "Style", "width: 10px; height: 10px");
                             __builder6.CloseComponent();
                         }
