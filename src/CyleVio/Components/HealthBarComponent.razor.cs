@@ -104,7 +104,7 @@ public class HealthBarComponent : ComponentBase
         if (!Vertical)
         {
             __builder.OpenComponent<MudBlazor.MudPaper>(0);
-            __builder.AddComponentParameter(1, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(0));
+            __builder.AddComponentParameter(1, "Elevation", 0);
             // The bar takes 60% of the width but at least 80 pixels, and never more than the full
             // width when the container is narrower than that.
             __builder.AddComponentParameter(2, "Style", "width: 60%; min-width: min(100%, 80px);");
@@ -112,20 +112,20 @@ public class HealthBarComponent : ComponentBase
             __builder2.OpenElement(4, "div");
             __builder2.AddAttribute(5, "class", "health-bar-wrapper");
             __builder2.OpenComponent<global::MudBlazor.MudProgressLinear>(6);
-            __builder2.AddComponentParameter(7, "Rounded", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
-            __builder2.AddComponentParameter(8, "Color", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Error));
-            __builder2.AddComponentParameter(9, "Size", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Size>(global::MudBlazor.Size.Large));
+            __builder2.AddComponentParameter(7, "Rounded", true);
+            __builder2.AddComponentParameter(8, "Color", global::MudBlazor.Color.Error);
+            __builder2.AddComponentParameter(9, "Size", global::MudBlazor.Size.Large);
             // Value and Max pass through unchanged, so the bar relies on MudProgressLinear for
             // health above max or a max of zero.
-            __builder2.AddComponentParameter(10, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Double>((double)Health));
-            __builder2.AddComponentParameter(11, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Double>((double)MaxHealth));
+            __builder2.AddComponentParameter(10, "Value", (double)Health);
+            __builder2.AddComponentParameter(11, "Max", (double)MaxHealth);
             __builder2.AddComponentParameter(12, "Class", "health-bar");
             __builder2.CloseComponent();
             __builder2.AddMarkupContent(13, "\n\n            ");
             __builder2.OpenComponent<global::MudBlazor.MudText>(14);
-            __builder2.AddComponentParameter(15, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.body2));
-            __builder2.AddComponentParameter(16, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Center));
-            __builder2.AddComponentParameter(17, "Class", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(AnimationClass));
+            __builder2.AddComponentParameter(15, "Typo", global::MudBlazor.Typo.body2);
+            __builder2.AddComponentParameter(16, "Align", global::MudBlazor.Align.Center);
+            __builder2.AddComponentParameter(17, "Class", AnimationClass);
             __builder2.AddAttribute(18, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                 __builder3.AddContent(19, $"{Health}/{MaxHealth}");
             }
@@ -139,16 +139,16 @@ public class HealthBarComponent : ComponentBase
             if (ShowPosture)
             {
             __builder2.OpenComponent<CyleVio.Components.ResourceBarComponent>(20);
-            __builder2.AddComponentParameter(21, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Posture));
-            __builder2.AddComponentParameter(22, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxPosture));
+            __builder2.AddComponentParameter(21, "Value", Posture);
+            __builder2.AddComponentParameter(22, "Max", MaxPosture);
             // Posture always shows four segments, whatever MaxPosture is.
-            __builder2.AddComponentParameter(23, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(4));
+            __builder2.AddComponentParameter(23, "SegmentCount", 4);
             __builder2.AddComponentParameter(24, "Color", "var(--mud-palette-warning)");
             __builder2.CloseComponent();
             }
 
             __builder2.OpenComponent<global::MudBlazor.MudStack>(25);
-            __builder2.AddComponentParameter(26, "Row", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+            __builder2.AddComponentParameter(26, "Row", true);
             __builder2.AddComponentParameter(27, "Class", "mud-width-full");
             __builder2.AddAttribute(28, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                 // Energy and mana bars are hidden when their max is zero or less even if their
@@ -157,10 +157,10 @@ public class HealthBarComponent : ComponentBase
                 if (ShowEnergy && MaxEnergy > 0)
                 {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(29);
-            __builder3.AddComponentParameter(30, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Energy));
-            __builder3.AddComponentParameter(31, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxEnergy));
+            __builder3.AddComponentParameter(30, "Value", Energy);
+            __builder3.AddComponentParameter(31, "Max", MaxEnergy);
             // One segment per energy point. Example: MaxEnergy 3 gives three segments.
-            __builder3.AddComponentParameter(32, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxEnergy));
+            __builder3.AddComponentParameter(32, "SegmentCount", MaxEnergy);
             __builder3.AddComponentParameter(33, "Color", "var(--mud-palette-success)");
             __builder3.CloseComponent();
                 }
@@ -168,12 +168,12 @@ public class HealthBarComponent : ComponentBase
                 if (ShowMana && MaxMana > 0)
                 {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(34);
-            __builder3.AddComponentParameter(35, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Mana));
+            __builder3.AddComponentParameter(35, "Value", Mana);
             // Turn start mana is raised to at least 1, so a turn that began with no mana still
             // gives a valid max and one segment. Example: ManaAtTurnStart 0 and Mana 2 gives a bar
             // with max 1 and value 2.
-            __builder3.AddComponentParameter(36, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Math.Max(ManaAtTurnStart, 1)));
-            __builder3.AddComponentParameter(37, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Math.Max(ManaAtTurnStart, 1)));
+            __builder3.AddComponentParameter(36, "Max", Math.Max(ManaAtTurnStart, 1));
+            __builder3.AddComponentParameter(37, "SegmentCount", Math.Max(ManaAtTurnStart, 1));
             __builder3.AddComponentParameter(38, "Color", "var(--mud-palette-primary)");
             __builder3.CloseComponent();
                 }
@@ -187,54 +187,54 @@ public class HealthBarComponent : ComponentBase
         else
         {
             __builder.OpenComponent<global::MudBlazor.MudStack>(39);
-            __builder.AddComponentParameter(40, "Spacing", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(0));
+            __builder.AddComponentParameter(40, "Spacing", 0);
             __builder.AddComponentParameter(41, "Class", "vertical-health-wrapper");
-            __builder.AddComponentParameter(42, "Style", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.String>(Style));
+            __builder.AddComponentParameter(42, "Style", Style);
             __builder.AddAttribute(43, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.OpenComponent<global::MudBlazor.MudStack>(44);
-            __builder2.AddComponentParameter(45, "Row", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
-            __builder2.AddComponentParameter(46, "Spacing", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(0));
+            __builder2.AddComponentParameter(45, "Row", true);
+            __builder2.AddComponentParameter(46, "Spacing", 0);
             __builder2.AddComponentParameter(47, "Class", "vertical-health-bars");
             __builder2.AddAttribute(48, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(49);
-            __builder3.AddComponentParameter(50, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Health));
-            __builder3.AddComponentParameter(51, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxHealth));
+            __builder3.AddComponentParameter(50, "Value", Health);
+            __builder3.AddComponentParameter(51, "Max", MaxHealth);
             // Vertical health is one solid segment, unlike the segmented resource bars next to it.
-            __builder3.AddComponentParameter(52, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(1));
+            __builder3.AddComponentParameter(52, "SegmentCount", 1);
             __builder3.AddComponentParameter(53, "Color", "var(--mud-palette-error)");
-            __builder3.AddComponentParameter(54, "Vertical", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+            __builder3.AddComponentParameter(54, "Vertical", true);
             __builder3.CloseComponent();
 
                     if (ShowPosture)
                     {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(55);
-            __builder3.AddComponentParameter(56, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Posture));
-            __builder3.AddComponentParameter(57, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxPosture));
-            __builder3.AddComponentParameter(58, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(4));
+            __builder3.AddComponentParameter(56, "Value", Posture);
+            __builder3.AddComponentParameter(57, "Max", MaxPosture);
+            __builder3.AddComponentParameter(58, "SegmentCount", 4);
             __builder3.AddComponentParameter(59, "Color", "var(--mud-palette-warning)");
-            __builder3.AddComponentParameter(60, "Vertical", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+            __builder3.AddComponentParameter(60, "Vertical", true);
             __builder3.CloseComponent();
                     }
 
                     if (ShowEnergy && MaxEnergy > 0)
                     {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(61);
-            __builder3.AddComponentParameter(62, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Energy));
-            __builder3.AddComponentParameter(63, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxEnergy));
-            __builder3.AddComponentParameter(64, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(MaxEnergy));
+            __builder3.AddComponentParameter(62, "Value", Energy);
+            __builder3.AddComponentParameter(63, "Max", MaxEnergy);
+            __builder3.AddComponentParameter(64, "SegmentCount", MaxEnergy);
             __builder3.AddComponentParameter(65, "Color", "var(--mud-palette-success)");
-            __builder3.AddComponentParameter(66, "Vertical", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+            __builder3.AddComponentParameter(66, "Vertical", true);
             __builder3.CloseComponent();
                     }
 
                     if (ShowMana && MaxMana > 0)
                     {
             __builder3.OpenComponent<CyleVio.Components.ResourceBarComponent>(67);
-            __builder3.AddComponentParameter(68, "Value", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Mana));
-            __builder3.AddComponentParameter(69, "Max", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Math.Max(ManaAtTurnStart, 1)));
-            __builder3.AddComponentParameter(70, "SegmentCount", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Int32>(Math.Max(ManaAtTurnStart, 1)));
+            __builder3.AddComponentParameter(68, "Value", Mana);
+            __builder3.AddComponentParameter(69, "Max", Math.Max(ManaAtTurnStart, 1));
+            __builder3.AddComponentParameter(70, "SegmentCount", Math.Max(ManaAtTurnStart, 1));
             __builder3.AddComponentParameter(71, "Color", "var(--mud-palette-primary)");
-            __builder3.AddComponentParameter(72, "Vertical", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(true));
+            __builder3.AddComponentParameter(72, "Vertical", true);
             __builder3.CloseComponent();
                     }
             }
@@ -244,8 +244,8 @@ public class HealthBarComponent : ComponentBase
             // The vertical layout shows the text without AnimationClass or a key, so health
             // changes do not pop here.
             __builder2.OpenComponent<global::MudBlazor.MudText>(74);
-            __builder2.AddComponentParameter(75, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.body2));
-            __builder2.AddComponentParameter(76, "Align", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(global::MudBlazor.Align.Left));
+            __builder2.AddComponentParameter(75, "Typo", global::MudBlazor.Typo.body2);
+            __builder2.AddComponentParameter(76, "Align", global::MudBlazor.Align.Left);
             __builder2.AddComponentParameter(77, "Class", "health-text");
             __builder2.AddAttribute(78, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                 __builder3.AddContent(79, $"{Health}/{MaxHealth}");
