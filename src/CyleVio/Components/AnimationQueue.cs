@@ -41,11 +41,11 @@ namespace CyleVio.Components
             {
                 __builder.OpenComponent<AnimatedComponent>(0);
                 __builder.SetKey(clone);
-                __builder.AddComponentParameter(1, "StartX", (object) clone.X);
-                __builder.AddComponentParameter(2, "StartY", (object) clone.Y);
+                __builder.AddComponentParameter(1, "StartX", clone.X);
+                __builder.AddComponentParameter(2, "StartY", clone.Y);
                 // The lambda captures this clone, so completion removes exactly the item that
                 // finished, even if others were added meanwhile.
-                __builder.AddComponentParameter(3, "OnComplete", (object) EventCallback.Factory.Create(this, (System.Action) (() => this.Remove(clone))));
+                __builder.AddComponentParameter(3, "OnComplete", EventCallback.Factory.Create(this, (System.Action) (() => this.Remove(clone))));
                 __builder.AddAttribute(4, "ChildContent", (RenderFragment) (__builder2 =>
                 {
                     __builder2.AddContent(5, clone.Content);
