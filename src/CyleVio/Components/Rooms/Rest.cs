@@ -60,7 +60,7 @@ namespace CyleVio.Components.Rooms
             {
                 // The result value is unused; awaiting it only keeps this method waiting until the
                 // dialog closes.
-                var result = await trainingDialog.Result;
+                await trainingDialog.Result;
             }
             finally
             {
@@ -151,12 +151,10 @@ namespace CyleVio.Components.Rooms
                             "ChildContent",
                             (RenderFragment)(__builder3 =>
                             {
-                                RenderTreeBuilder __builder4 = __builder3;
-                                int __seq = 11;
                                 // Integer division rounds down, so MaxHealth 40 shows +13. Before
                                 // the player is loaded, Player is null and the label shows +0.
-                                __builder4.AddContent(
-                                    __seq,
+                                __builder3.AddContent(
+                                    11,
                                     $"Rest (+{(RestService.Player?.MaxHealth ?? 0) / 3} HP)"
                                 );
                             })
