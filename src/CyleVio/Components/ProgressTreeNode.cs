@@ -24,9 +24,8 @@ public class ProgressTreeNode : ComponentBase
 
     protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
-        var wrapper = $"progress-node";
         __builder.OpenElement(0, "div");
-        __builder.AddAttribute(1, "class", wrapper);
+        __builder.AddAttribute(1, "class", "progress-node");
         // CSS grid columns are 1-based, while Node.X is 0-based, hence the +1.
         __builder.AddAttribute(2, "style", $"grid-column:{Node.X + 1}");
         // Stores the rendered element on the shared node data, so the tree component can measure

@@ -138,10 +138,9 @@ public class Encounter : RoomBase
         {
             // A hidden copy of the picked card's element is made when the drag starts, while its
             // component is still in the dictionary.
-            var wrapperRef = await JS.InvokeAsync<IJSObjectReference>("cloneElementHidden"
-                , cardComponents[cardModel.Id].CardRef);
             // Only one pending clone is held; picking a new card replaces it.
-            _wrapperRef = wrapperRef;
+            _wrapperRef = await JS.InvokeAsync<IJSObjectReference>("cloneElementHidden"
+                , cardComponents[cardModel.Id].CardRef);
             // Each pick attaches a further handler to the card's OnAnimated event, and none is
             // removed here, so a card picked several times carries several handlers. Only the
             // first one to run finds the stored wrapper; the null check in AnimateClone turns the
