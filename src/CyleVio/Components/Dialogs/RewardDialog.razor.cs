@@ -428,7 +428,7 @@ namespace CyleVio.Components.Dialogs
                 else
                 {
                     tooltip.AddComponentParameter(19, "StartIcon", reward.Icon);
-                    tooltip.AddComponentParameter(20, "IconSize", (Size?)Size.Large);
+                    tooltip.AddComponentParameter(20, "IconSize", Size.Large);
                     tooltip.AddAttribute(21, "ChildContent", (RenderFragment)(button => button.AddContent(22, reward.Name)));
                 }
 

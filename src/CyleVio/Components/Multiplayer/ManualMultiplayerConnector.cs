@@ -351,7 +351,7 @@ namespace CyleVio.Components.Multiplayer
 
             builder.OpenComponent<MudStack>(21);
             builder.AddComponentParameter(22, "Spacing", 1);
-            builder.AddComponentParameter(23, "AlignItems", (AlignItems?)AlignItems.Start);
+            builder.AddComponentParameter(23, "AlignItems", AlignItems.Start);
             builder.AddAttribute(24, "ChildContent", (RenderFragment)BuildStatusSection);
             builder.CloseComponent();
 

@@ -186,7 +186,7 @@ public class Map : RoomBase, IAsyncDisposable
     private void RenderDropContainer(RenderTreeBuilder builder)
     {
         builder.OpenComponent<MudDropContainer<MapLocation>>(22);
-        builder.AddComponentParameter(23, "Items", (IEnumerable<MapLocation>)MapService.Locations);
+        builder.AddComponentParameter(23, "Items", MapService.Locations);
         // Drop highlighting while dragging starts is turned on only when the map can be edited.
         builder.AddComponentParameter(24, "ApplyDropClassesOnDragStarted", !MapService.State.ReadOnly);
         builder.AddComponentParameter(25, "CanDropClass", "mud-border-success can-drop");
