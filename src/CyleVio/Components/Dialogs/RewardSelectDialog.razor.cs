@@ -45,14 +45,14 @@ public class RewardSelectDialog : ComponentBase
         // BuildRewardModel; both come from the same Models order.
         var index = Models.IndexOf(selectedModel);
         // Falls back to 1 when no gameplay instance exists, so the animation still gets a speed.
-        var speedMs = GameplayService.Instance?.State.Speed ?? 1;
+        var speed = GameplayService.Instance?.State.Speed ?? 1;
         // A model missing from Models has no element to clone, so the fly-to-backpack animation is
         // skipped but the dialog still closes with the choice.
         if (index >= 0)
         {
             // The animation is awaited before the sound and Close, so the reward visibly reaches
             // the backpack before the dialog is torn down.
-            await RenderService.CloneIdToIdAsync($"selectreward-{index}", "backpack-button", 0.3, speedMs);
+            await RenderService.CloneIdToIdAsync($"selectreward-{index}", "backpack-button", 0.3, speed);
         }
         await AudioService.PlaySoundAsync("UI Page Flipping 01");
         MudDialog!.Close(DialogResult.Ok(selectedModel));
