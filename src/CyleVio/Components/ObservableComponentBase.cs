@@ -9,7 +9,7 @@ namespace CyleVio.Components;
 /// </summary>
 public abstract class ObservableComponentBase<T> : ComponentBase, IRefreshable, IDisposable where T : INotifyChange
 {
-    private T? staleData;
+    private T? subscribedData;
 
     [Parameter]
     public EventCallback OnRequestRefresh { get; set; }
@@ -28,18 +28,18 @@ public abstract class ObservableComponentBase<T> : ComponentBase, IRefreshable, 
     {
         // Resubscribe only when the instance itself changes, so repeated parameter sets with the
         // same object never stack handlers.
-        if (!ReferenceEquals(staleData, ObservedData))
+        if (!ReferenceEquals(subscribedData, ObservedData))
         {
-            if (staleData != null)
+            if (subscribedData != null)
             {
-                staleData.OnChanged -= DeferredRefresh;
+                subscribedData.OnChanged -= DeferredRefresh;
             }
 
-            staleData = ObservedData;
+            subscribedData = ObservedData;
 
-            if (staleData != null)
+            if (subscribedData != null)
             {
-                staleData.OnChanged += DeferredRefresh;
+                subscribedData.OnChanged += DeferredRefresh;
             }
         }
     }
@@ -67,9 +67,9 @@ public abstract class ObservableComponentBase<T> : ComponentBase, IRefreshable, 
 
     public virtual void Dispose()
     {
-        if (staleData != null)
+        if (subscribedData != null)
         {
-            staleData.OnChanged -= DeferredRefresh;
+            subscribedData.OnChanged -= DeferredRefresh;
         }
 
         GC.SuppressFinalize(this);
