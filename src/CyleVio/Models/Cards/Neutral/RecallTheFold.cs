@@ -21,9 +21,9 @@ namespace CyleVio.Models.Cards.Neutral
         {
             // Other player types get no effect, but the card still counts as played because true
             // is returned.
-            if (player is Player oathboundPlayer)
+            if (player is Player playerModel)
             {
-                await oathboundPlayer.AddCardFromDeckAsync(encounter, "Choose a card to recall", "Add to hand");
+                await playerModel.AddCardFromDeckAsync(encounter, "Choose a card to recall", "Add to hand");
             }
 
             return true;

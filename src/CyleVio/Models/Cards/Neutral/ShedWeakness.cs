@@ -19,13 +19,13 @@ namespace CyleVio.Models.Cards.Neutral
 
         public Task<bool> UseOnPlayer(IPlayer player, IRandomService random, IEncounterService encounter)
         {
-            if (player is Player oathboundPlayer)
+            if (player is Player playerModel)
             {
                 // Weak is read before it is cleared. For example, 3 Weak becomes 3 Attack and Weak
                 // becomes 0. Other player types are unaffected.
-                var weakValue = oathboundPlayer.Weak;
-                oathboundPlayer.Attack += weakValue;
-                oathboundPlayer.Weak = 0;
+                var weakValue = playerModel.Weak;
+                playerModel.Attack += weakValue;
+                playerModel.Weak = 0;
             }
 
             ResolvePlayerEffects(player, random, encounter);
