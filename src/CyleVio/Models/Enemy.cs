@@ -177,10 +177,10 @@ public abstract class Enemy
 		// of combat so a dead enemy never acts.
 		if (Bleed > 0)
 		{
-			var roll = Bleed;
-			LoseHealth(roll, encounter, false);
+			var damage = Bleed;
+			LoseHealth(damage, encounter, false);
 			await encounter.Context.Particle
-				.CreateParticleEmitter(DamageParticlePresets.Create($"{Id}", roll.ToString(),
+				.CreateParticleEmitter(DamageParticlePresets.Create($"{Id}", damage.ToString(),
 					new Rgba(0.8, 0.1, 0.1)));
 			Bleed -= 1;
 			await encounter.CheckCombatEnded();
@@ -190,10 +190,10 @@ public abstract class Enemy
 
 		if (Poison > 0)
 		{
-			var roll = Poison;
-			LoseHealth(roll, encounter, false);
+			var damage = Poison;
+			LoseHealth(damage, encounter, false);
 			await encounter.Context.Particle
-				.CreateParticleEmitter(DamageParticlePresets.Create($"{Id}", roll.ToString(),
+				.CreateParticleEmitter(DamageParticlePresets.Create($"{Id}", damage.ToString(),
 					new Rgba(0.2, 0.8, 0.2)));
 			
 			Poison -= 1;
