@@ -309,7 +309,7 @@ where TData : EntityData
     /// null when none is set.
     /// </summary>
     public TurnAction CurrentMove => TelegraphOverride ?? CurrentWeightedMove?.Action ??
-        ((Moveset == null || Moveset.Count == 0) ? (TurnAction)null : Moveset[MovesetIndex % Moveset.Count]);
+        ((Moveset == null || Moveset.Count == 0) ? null : Moveset[MovesetIndex % Moveset.Count]);
 
     public List<IEquipment> Equipment { get; } = new();
     public List<Action<IEntity>> StartTurnEffects { get; } = new();
