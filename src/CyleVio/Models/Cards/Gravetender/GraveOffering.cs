@@ -24,8 +24,7 @@ namespace CyleVio.Models.Cards.Gravetender
         {
             // Healing is capped at MaxHealth, so at 28/30 health the result is 30. The popup text
             // still reads +4.
-            var healthGain = Math.Min(player.Health + 4, player.MaxHealth);
-            player.Health = healthGain;
+            player.Health = Math.Min(player.Health + 4, player.MaxHealth);
 
             var healText = DamageParticlePresets.Create(player.Id.ToString(), $"+{4}", new Rgba(0.2, 0.8, 0.2, 1.0));
             var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, player.Id.ToString());

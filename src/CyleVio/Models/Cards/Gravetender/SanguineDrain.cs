@@ -38,8 +38,7 @@ namespace CyleVio.Models.Cards.Gravetender
 
             var healAmount = _damage;
             // Healing is capped at MaxHealth, but the popup shows the full amount.
-            var healthGain = Math.Min((player.Health + healAmount), player.MaxHealth);
-            player.Health = healthGain;
+            player.Health = Math.Min((player.Health + healAmount), player.MaxHealth);
 
             var healText = DamageParticlePresets.Create(player.Id.ToString(), $"+{healAmount}", new Rgba(0.2, 0.8, 0.2, 1.0));
             var particle = ImpactParticlePresets.Create(AttackEffectType.Heal, player.Id.ToString());
