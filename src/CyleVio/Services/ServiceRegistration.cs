@@ -86,7 +86,7 @@ public static class ServiceRegistration
             return new SeededRandomService(localStorage, seed, offset: 0);
         });
 
-        var errorReportingSection = configuration.GetSection("ErrorReporting");
+        var errorReportingSection = configuration.GetSection(ErrorReportingOptions.SectionName);
 
         var options = new ErrorReportingOptions()
         {
@@ -116,7 +116,7 @@ public static class ServiceRegistration
         services.AddSingleton(Options.Create(options));
 
         var firebaseOptions = new FirebaseOptions();
-        configuration.GetSection("Firebase").Bind(firebaseOptions);
+        configuration.GetSection(FirebaseOptions.SectionName).Bind(firebaseOptions);
 
         services.AddSingleton(Options.Create(firebaseOptions));
 
