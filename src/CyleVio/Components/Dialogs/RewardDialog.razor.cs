@@ -250,7 +250,7 @@ namespace CyleVio.Components.Dialogs
             // The animation runs before Collect, while the button with id "reward-{index}" is
             // still rendered; collecting first would remove the reward and its button, leaving no
             // source element to clone.
-            await RenderService.CloneIdToIdAsync($"reward-{index}", "backpack-button", duration: 0.3, speed: speed);
+            await RenderService.CloneIdToIdAsync($"reward-{index}", "backpack-button", scale: 0.3, speed: speed);
             await Collect(reward);
         }
 
@@ -268,7 +268,7 @@ namespace CyleVio.Components.Dialogs
             // nothing because the Contains check fails.
             if (index >= 0)
             {
-                await RenderService.CloneIdToIdAsync($"reward-{index}", "backpack-button", duration: 0.3, speed: speed);
+                await RenderService.CloneIdToIdAsync($"reward-{index}", "backpack-button", scale: 0.3, speed: speed);
             }
             await Collect(reward, model);
         }

@@ -11,6 +11,6 @@ public interface IRenderService
     Task FlashAsync(string elementId);
     Task NudgeFromAsync(string attackerId, string targetId, double speed = 1);
     Task LungeTowardsAsync(string attackerId, string targetId, double speed = 1);
-    Task CloneIdToIdAsync(string sourceId, string targetId, double duration = 0.3, double speed = 1, string? targetAnchor = null);
+    Task CloneIdToIdAsync(string sourceId, string targetId, double scale = 0.3, double speed = 1, string? targetAnchor = null);
     Task ToggleFullscreenAsync();
 }
