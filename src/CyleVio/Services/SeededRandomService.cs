@@ -20,7 +20,7 @@ public class SeededRandomService
     /// Counts values drawn since the generator was created; it is saved as the offset so a reload
     /// replays exactly this many steps.
     /// </summary>
-    private ulong rn;
+    private ulong drawCount;
 
     /// <summary>
     /// 2^64, so a 64-bit draw times this scale falls in [0, 1).
@@ -37,21 +37,21 @@ public class SeededRandomService
     public SeededRandomService(ILocalStorageService localStorage, ulong seed, ulong offset = 0)
         : base(localStorage)
     {
-        rn = offset;
-        pcg = Pcg32.Create(seed, rn);
+        drawCount = offset;
+        pcg = Pcg32.Create(seed, drawCount);
     }
 
     [PublicAPI]
     public uint NextUInt32()
     {
-        rn++;
+        drawCount++;
         return pcg.NextUInt32();
     }
 
     [PublicAPI]
     public int Next()
     {
-        rn++;
+        drawCount++;
         // Masking the sign bit keeps the result in 0..int.MaxValue.
         return (int)pcg.NextUInt32() & int.MaxValue;
     }
@@ -59,7 +59,7 @@ public class SeededRandomService
     [PublicAPI]
     public int Next(int maxExclusive)
     {
-        rn++;
+        drawCount++;
         // The inclusive upper bound is maxExclusive - 1, so maxExclusive 10 samples 0..9; zero or
         // less gives an empty range.
         return Uniform.NewInclusive(0, maxExclusive - 1).Sample(pcg);
@@ -68,21 +68,21 @@ public class SeededRandomService
     [PublicAPI]
     public int Next(int minInclusive, int maxExclusive)
     {
-        rn++;
+        drawCount++;
         return Uniform.NewInclusive(minInclusive, maxExclusive - 1).Sample(pcg);
     }
 
     [PublicAPI]
     public float NextFloat()
     {
-        rn++;
+        drawCount++;
         return (float)(pcg.NextUInt32() * FloatScale);
     }
 
     [PublicAPI]
     public float NextFloat(float minInclusive, float maxExclusive)
     {
-        rn++;
+        drawCount++;
         // BitDecrement turns the exclusive bound into the largest float below it, so maxExclusive
         // itself is never returned.
         return Uniform.NewInclusive(minInclusive, MathF.BitDecrement(maxExclusive)).Sample(pcg);
@@ -91,14 +91,14 @@ public class SeededRandomService
     [PublicAPI]
     public double NextDouble()
     {
-        rn++;
+        drawCount++;
         return pcg.NextUInt64() * DoubleScale;
     }
 
     [PublicAPI]
     public double NextDouble(double minInclusive, double maxExclusive)
     {
-        rn++;
+        drawCount++;
         return Uniform.NewInclusive(minInclusive, Math.BitDecrement(maxExclusive)).Sample(pcg);
     }
 
@@ -116,7 +116,7 @@ public class SeededRandomService
 
     public override Task SaveAsync()
     {
-        State.Offset = rn;
+        State.Offset = drawCount;
         return base.SaveAsync();
     }
 
@@ -129,17 +129,17 @@ public class SeededRandomService
 
         // Each replay step draws one 32-bit value, which matches only counters bumped by single
         // 32-bit draws; NextDouble and range draws may consume a different amount.
-        rn = 0;
+        drawCount = 0;
         // Advance the RNG to the saved offset
         for(ulong i = 0; i < newOffset; i++)
         {
             pcg.NextUInt32();
         }
-        rn = newOffset;
+        drawCount = newOffset;
 
         // State must already be non-null here, or these writes throw.
         State.Seed = seed;
-        State.Offset = rn;
+        State.Offset = drawCount;
 
         return Task.CompletedTask;
     }
