@@ -387,8 +387,8 @@ namespace CyleVio.Services
                 {
                     Player.SpendEnergy(playedCard.EnergyCost);
                     Player.SpendMana(playedCard.ManaCost);
-                    foreach (var card in Player.Equipment.OfType<IResolveCardPlayed>())
-                        await card.OnCardPlayed(playedCard, Player, this);
+                    foreach (var equipment in Player.Equipment.OfType<IResolveCardPlayed>())
+                        await equipment.OnCardPlayed(playedCard, Player, this);
                     Player.CardsPlayedThisTurn++;
                     Player.CardsPlayedThisCombat++;
                     
@@ -426,8 +426,8 @@ namespace CyleVio.Services
             {
                 if (enemy != null)
                 {
-                    foreach (var card in Player.Equipment.OfType<IResolveEnemyDefeated>())
-                        await card.OnEnemyDefeated(enemy, Player, this);
+                    foreach (var equipment in Player.Equipment.OfType<IResolveEnemyDefeated>())
+                        await equipment.OnEnemyDefeated(enemy, Player, this);
                     // Experience builds up per defeated enemy and is multiplied only at victory.
                     _baseExperience += enemy.Experience;
                     DebugService.LogInformation($"Enemy '{enemy.Name}' defeated. Awarding {enemy.Experience} experience (base total {_baseExperience}).", nameof(EncounterService), nameof(RemoveEnemy));
