@@ -885,7 +885,7 @@ public static class RoomDataGenerator
     {
         if (offset < 0)
         {
-            var shift = Math.Min(rareChance, (double)Math.Abs(offset));
+            var shift = Math.Min(rareChance, Math.Abs(offset));
             rareChance -= shift;
             commonChance += shift;
             return;
@@ -893,7 +893,7 @@ public static class RoomDataGenerator
 
         if (offset > 0)
         {
-            var shift = Math.Min(commonChance, (double)offset);
+            var shift = Math.Min(commonChance, offset);
             rareChance += shift;
             commonChance -= shift;
         }
