@@ -224,8 +224,7 @@ public partial class Home : RoomBase
         if (!seed.HasValue)
         {
             // Initialize random seed.
-            ulong randomSeed = seed ?? (ulong)System.Random.Shared.NextInt64(0, long.MaxValue);
-            seed = randomSeed;
+            seed = (ulong)System.Random.Shared.NextInt64(0, long.MaxValue);
         }
 
         // A copy, so a run never changes the character list's data that the next run starts from.
