@@ -87,11 +87,11 @@ namespace CyleVio.Services
             // that failed. If every member fails, the group is empty and playing it does nothing.
             soundGroups["CombatWhoosh"] = FilterLoadedSounds(
                 "Combat Whoosh 01", "Combat Whoosh 02", "Combat Whoosh 03", "Combat Whoosh 04");
-            soundGroups["BladeWhoosh"] = FilterLoadedSounds(
+            soundGroups[SoundEffectsConfig.BladeWhoosh] = FilterLoadedSounds(
                 "Blade Whoosh 01", "Blade Whoosh 02", "Blade Whoosh 03", "Blade Whoosh 04");
-            soundGroups["SlashHit"] = FilterLoadedSounds(
+            soundGroups[SoundEffectsConfig.SlashHit] = FilterLoadedSounds(
                 "Blade Slash Hit 01", "Blade Slash Hit 02", "Blade Slash Hit 03");
-            soundGroups["HitFlesh"] = FilterLoadedSounds(
+            soundGroups[SoundEffectsConfig.HitFlesh] = FilterLoadedSounds(
                 "Hit Blood Flesh Gore 01", "Hit Blood Flesh Gore 02", "Hit Blood Flesh Gore 03", "Hit Blood Flesh Gore 04");
             // --  coins_pickup_shake_01.ogg - coins_pickup_shake_11.ogg --
             var coinLootSounds = new List<string>();
