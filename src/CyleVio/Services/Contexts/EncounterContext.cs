@@ -8,8 +8,8 @@ using Serilog;
 using System;
 
 /// <summary>
-/// Provides access to game services during an active <see cref="Group"/>
-/// encounter in a <see cref="Models.Rooms.BattlerRoom"/>.
+/// Provides access to game services during an active
+/// encounter in an <see cref="Models.Rooms.EncounterRoom"/>.
 /// </summary>
 /// <param name="audio">
 /// The injected <see cref="IAudioService"/> instance used to play encounter
@@ -17,7 +17,7 @@ using System;
 /// </param>
 /// <param name="game">
 /// The injected <see cref="IGameService"/> used to access the current
-/// <see cref="Interfaces.IGame"/> instance.
+/// <see cref="Data.States.GameState"/>.
 /// </param>
 /// <param name="localStorage">
 /// The injected <see cref="ILocalStorageService"/> instance used to persist
@@ -41,7 +41,7 @@ using System;
 /// </param>
 /// <param name="provider">
 /// The injected <see cref="IServiceProvider"/> from which to acquire the
-/// remaining, required <see cref="IService"/> instances such as the
+/// remaining, required services such as the
 /// <see cref="IChoiceService"/>.
 /// </param>
 public class EncounterContext(IAudioService audio, IGameService game,
