@@ -23,7 +23,7 @@ public class CombatTests : IDisposable
 {
     private readonly ServiceProvider _services = TestServices.Create();
     private readonly IEncounterService _encounter;
-    private readonly Enemy _rat = (Enemy)EnemyFactory.Create(new RatData());
+    private readonly IEnemy _rat = EnemyFactory.Create(new RatData());
 
     public CombatTests()
     {

@@ -4,7 +4,6 @@ using CyleVio.Data.Rooms;
 using CyleVio.Data.States;
 using CyleVio.Factories;
 using CyleVio.Interfaces.Services;
-using CyleVio.Models.Entities;
 using CyleVio.Models.Rewards;
 using CyleVio.Models.Rooms;
 using CyleVio.Services;
@@ -176,7 +175,7 @@ public class ServiceJobTests
         var game = services.GetRequiredService<IGameService>();
         var progression = services.GetRequiredService<IProgressionService>();
         game.State.PlayerData = new OathboundData { Experience = 7 };
-        var player = (Player)await game.InitializePlayerState(game.State.PlayerData);
+        var player = await game.InitializePlayerState(game.State.PlayerData);
         var (vigor, fortify) = (progression.Template[0][0], progression.Template[1][0]);
 
         Assert.False(progression.IsAvailable(player, fortify));
