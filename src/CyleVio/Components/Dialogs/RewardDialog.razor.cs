@@ -245,7 +245,7 @@ namespace CyleVio.Components.Dialogs
         public async Task CollectAnimated(IReward reward, int index)
         {
             // Falls back to speed 1 when no gameplay instance exists, so the animation still runs
-            // at its base duration (0.3 at speed 1).
+            // at its base duration; 0.3 is the clone's end scale.
             var speed = GameplayService.Instance?.State.Speed ?? 1;
             // The animation runs before Collect, while the button with id "reward-{index}" is
             // still rendered; collecting first would remove the reward and its button, leaving no
