@@ -93,7 +93,7 @@ public class Encounter : RoomBase
     {
         if (!won)
         {
-            // A defeat ends the fight without a refresh; the bar's fight openers go with it.
+            // A defeat refreshes once, so the bar drops its fight buttons, then ends the run.
             await RenderService.DeferredRefreshAsync();
             await EndRunAsync<GameOverDialog>();
             return;
