@@ -313,6 +313,17 @@ namespace CyleVio.Models.Cards
             ResolveEnemyEffects(enemy);
         }
 
+        /// <summary>
+        /// Draws BaseDrawAmount cards one after another; none when it is zero or negative.
+        /// </summary>
+        protected async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
+        {
+            for (var i = 0; i < BaseDrawAmount; i++)
+            {
+                await player.DrawAnimatedAsync(encounter);
+            }
+        }
+
         // Signal relay for queued-card animation → drop-on-completion
         public void NotifyAnimated()
         {

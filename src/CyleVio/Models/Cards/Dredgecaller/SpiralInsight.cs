@@ -27,14 +27,6 @@ namespace CyleVio.Models.Cards.Dredgecaller
             return true;
         }
 
-        private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
-        {
-            for (int i = 0; i < BaseDrawAmount; i++)
-            {
-                await player.DrawAnimatedAsync(encounter);
-            }
-        }
-
         public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
         {
             // The draws run one after another and start before the health cost is paid; this

@@ -26,13 +26,4 @@ public class Anticipate : SkillCard, IPlayerTargetable, IDiscardable, IDraggable
     {
         _ = DrawCardsAsync(player, encounter);
     }
-
-    private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
-    {
-        // With BaseDrawAmount 0 the loop does nothing. The draws run one after another.
-        for (var i = 0; i < BaseDrawAmount; i++)
-        {
-            await player.DrawAnimatedAsync(encounter);
-        }
-    }
 }

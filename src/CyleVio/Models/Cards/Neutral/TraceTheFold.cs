@@ -30,7 +30,7 @@ public class TraceTheFold : SkillCard, IPlayerTargetable, IDiscardable, IDraggab
             ExhaustWhenPlayed = true;
         }
 
-        await DrawSequentiallyAsync(player, encounter);
+        await DrawCardsAsync(player, encounter);
         _plays += 1;
         // The description shows the play count, so it has to be rebuilt after the increment.
         UpdateDescription();
@@ -41,15 +41,7 @@ public class TraceTheFold : SkillCard, IPlayerTargetable, IDiscardable, IDraggab
     public override void ResolvePlayerEffects(IPlayer player, IRandomService random, IEncounterService encounter)
     {
         // The draws run one after another; this synchronous override cannot wait for them to finish.
-        _ = DrawSequentiallyAsync(player, encounter);
-    }
-
-    private async Task DrawSequentiallyAsync(IPlayer player, IEncounterService encounter)
-    {
-        for (var i = 0; i < BaseDrawAmount; i++)
-        {
-            await player.DrawAnimatedAsync(encounter);
-        }
+        _ = DrawCardsAsync(player, encounter);
     }
 
     private void UpdateDescription()

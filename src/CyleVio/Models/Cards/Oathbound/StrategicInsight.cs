@@ -30,13 +30,5 @@ namespace CyleVio.Models.Cards.Oathbound
         {
             _ = DrawCardsAsync(player, encounter);
         }
-
-        private async Task DrawCardsAsync(IPlayer player, IEncounterService encounter)
-        {
-            for (var i = 0; i < BaseDrawAmount; i++)
-            {
-                await player.DrawAnimatedAsync(encounter);
-            }
-        }
     }
 }
