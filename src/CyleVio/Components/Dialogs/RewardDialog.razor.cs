@@ -159,10 +159,6 @@ namespace CyleVio.Components.Dialogs
                 // Plain rewards take no model data; the reward's own Collect decides success, and
                 // on failure nothing is removed, sounded or recorded.
                 var success = await reward.Collect(Player, null);
-                if (!success)
-                {
-                    _collecting.Remove(reward);
-                }
 
                 if (success)
                 {
@@ -171,7 +167,6 @@ namespace CyleVio.Components.Dialogs
                     // state.
                     await PlayLootSoundAsync(reward);
                     Rewards.Remove(reward);
-                    _collecting.Remove(reward);
                     // The room keeps its own reward list, so the reward is removed there too;
                     // otherwise reopening the room would offer it again.
                     Room?.Rewards.Remove(reward);
@@ -199,6 +194,9 @@ namespace CyleVio.Components.Dialogs
                         await Submit();
                     }
                 }
+
+                // Once collected the reward has left the list, so only a failed collect can be tried again.
+                _collecting.Remove(reward);
             }
         }
 
