@@ -21,6 +21,8 @@ public class ProgressTreeNode : ComponentBase
     public CyleVio.Data.Progression.ProgressNodeData Node { get; set; } = null!;
     [Parameter]
     public bool ReadOnly { get; set; } = false;
+    [Parameter]
+    public EventCallback OnUnlocked { get; set; }
 
     protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
@@ -107,10 +109,13 @@ public class ProgressTreeNode : ComponentBase
         return unlocked ? $"{tooltip} - Unlocked" : tooltip;
     }
 
-    private void OnUnlock(CyleVio.Data.Progression.ProgressNodeData node)
+    private async Task OnUnlock(CyleVio.Data.Progression.ProgressNodeData node)
     {
         // A second guard, in case the callback fires while the tree is read-only.
         if (ReadOnly) return;
-        ProgressionService.UnlockNode(Player, node);
+        // An unlock changes the other nodes' availability and the experience left, so the tree
+        // renders them all again.
+        if (ProgressionService.UnlockNode(Player, node))
+            await OnUnlocked.InvokeAsync();
     }
 }

@@ -81,6 +81,7 @@ public class ProgressionTreeComponent : ComponentBase, IAsyncDisposable
                         stackBuilder.AddComponentParameter(25, "Player", Player);
                         stackBuilder.AddComponentParameter(26, "Node", node);
                         stackBuilder.AddComponentParameter(27, "ReadOnly", ReadOnly);
+                        stackBuilder.AddComponentParameter(28, "OnUnlocked", EventCallback.Factory.Create(this, StateHasChanged));
                         stackBuilder.CloseComponent();
                     }
                     stackBuilder.CloseElement();

@@ -17,8 +17,8 @@ public class SeededRandomService
     : StateService<RandomState>, IRandomService
 {
     /// <summary>
-    /// Counts values drawn since the generator was created; it is saved as the offset so a reload
-    /// replays exactly this many steps.
+    /// Counts the 32-bit values drawn since the generator was created; it is saved as the offset so
+    /// a reload replays exactly this many steps.
     /// </summary>
     private ulong drawCount;
 
@@ -91,14 +91,15 @@ public class SeededRandomService
     [PublicAPI]
     public double NextDouble()
     {
-        drawCount++;
+        // A 64-bit draw takes two 32-bit values.
+        drawCount += 2;
         return pcg.NextUInt64() * DoubleScale;
     }
 
     [PublicAPI]
     public double NextDouble(double minInclusive, double maxExclusive)
     {
-        drawCount++;
+        drawCount += 2;
         return Uniform.NewInclusive(minInclusive, Math.BitDecrement(maxExclusive)).Sample(pcg);
     }
 
@@ -127,8 +128,7 @@ public class SeededRandomService
     {
         pcg = Pcg32.Create(seed, 0);
 
-        // Each replay step draws one 32-bit value, which matches only counters bumped by single
-        // 32-bit draws; NextDouble and range draws may consume a different amount.
+        // Each replay step draws one 32-bit value, as the counter counts them.
         drawCount = 0;
         // Advance the RNG to the saved offset
         for(ulong i = 0; i < newOffset; i++)

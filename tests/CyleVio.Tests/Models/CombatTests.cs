@@ -98,6 +98,18 @@ public class CombatTests : IDisposable
     }
 
     [Fact]
+    public async Task APlayedCardWhoseTextSaysExhaustIsExhausted()
+    {
+        var player = await StartFight(new RetainStrengthData(), new Strike_OathboundData());
+        var card = player.Hand.Single(card => card.Name == "Retain Strength");
+
+        await Drop(card, player.Id, () => !player.Hand.Contains(card));
+
+        Assert.Contains(card, player.Exhausted.OfType<ICard>());
+        Assert.DoesNotContain(card, player.Discarded.OfType<ICard>());
+    }
+
+    [Fact]
     public async Task PlayerDeathEndsTheFightAndIsRecorded()
     {
         var player = await StartFight(new Strike_OathboundData());

@@ -20,4 +20,19 @@ public class SeededRandomServiceTests
         await reloaded.LoadAsync();
         Assert.Equal(Draw(run, 5), Draw(reloaded, 5));
     }
+
+    [Fact]
+    public async Task ARunThatDrewDoublesContinuesAfterLoading()
+    {
+        var storage = new MemoryLocalStorage();
+        var run = new SeededRandomService(storage, 0);
+        await run.RestoreState(1234, 0);
+        run.NextDouble();
+        run.NextDouble(1, 2);
+        await run.SaveAsync();
+
+        var reloaded = new SeededRandomService(storage, 0);
+        await reloaded.LoadAsync();
+        Assert.Equal(Draw(run, 5), Draw(reloaded, 5));
+    }
 }

@@ -11,7 +11,7 @@ namespace CyleVio.Models.Cards.Gravetender
     /// Grants Strength when played and more each time it is retained, with the retain bonus capped.
     /// </summary>
     [FactoryType(typeof(RetainStrengthData))]
-    public class RetainStrength : SkillCard, IPlayerTargetable, IDiscardable, IDraggable, IRetainable
+    public class RetainStrength : SkillCard, IPlayerTargetable, IDiscardable, IDraggable, IRetainable, IExhaustable
     {
         private int _stacks;
 
